@@ -1,0 +1,6 @@
+namespace 离心机模拟测试台WinForm.Classes
+{
+    public class AlarmInfo
+    {
+    }
+}
