@@ -392,7 +392,7 @@ namespace 离心机模拟测试台WinForm
         /// <param name="e"></param>
         private void TSM_Softer_Click(object sender, EventArgs e)
         {
-            Form form2 = new SofterFrm();
+            Form form2 = new DCSFrm();
             Showform2(form2);
         }
 

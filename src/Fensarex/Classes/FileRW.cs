@@ -13,7 +13,7 @@ namespace 离心机模拟测试台WinForm.Classes
             bool success = false;
             try
             {
-                string filename = filePath+"\\Parameters.ini";
+                string filename = Path.Combine(filePath, "Parameters.ini");
                 string jsonStr = JsonConvert.SerializeObject(Main.paraSys, Formatting.Indented);
                 File.WriteAllText(filename, jsonStr);
                 success = true;
@@ -30,7 +30,7 @@ namespace 离心机模拟测试台WinForm.Classes
             bool success = false;
             try
             {
-                string filename = filePath+"\\Parameters.ini";
+                string filename = Path.Combine(filePath, "Parameters.ini");
                 if (File.Exists(filename))
                 {
                     string jsonStr = File.ReadAllText(filename);
@@ -54,7 +54,7 @@ namespace 离心机模拟测试台WinForm.Classes
             bool success = false;
             try
             {
-                string filename =filePath+"\\"+ fileName;
+                string filename =Path.Combine(filePath, fileName);
                 string jsonStr = JsonConvert.SerializeObject(obj, Formatting.Indented);
                 System.IO.File.WriteAllText(filename, jsonStr);
                 success = true;
@@ -70,7 +70,7 @@ namespace 离心机模拟测试台WinForm.Classes
         {
             try
             {
-                string filename = filePath+"\\" + fileName;
+                string filename = Path.Combine(filePath, fileName);
                 if (File.Exists(filename))
                 {
                     string jsonStr = File.ReadAllText(filename);

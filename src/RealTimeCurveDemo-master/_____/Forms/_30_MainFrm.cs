@@ -86,7 +86,7 @@ namespace 离心机模拟测试台WinForm.Forms
 
         private void bt_Signal5_Click(object sender, EventArgs e)
         {
-            Showform(new lbl_teCWR1());
+            Showform(new _35_Signals5Frm());
             bt_Signal1.BackColor = Color.Gainsboro;
             bt_Signal2.BackColor = Color.Gainsboro;
             bt_Signal3.BackColor = Color.Gainsboro;

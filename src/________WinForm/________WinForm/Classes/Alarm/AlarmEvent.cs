@@ -337,7 +337,7 @@ namespace 离心机模拟测试台WinForm.Classes
             StrInfo = FaultName.B相绕组温度高故障.ToString();
             checkAnalogEvent(!Main.paraSys.RteMotorBFE, Main.paraSys.RteMotorBF, Main.plcAnalog._teMotorB, alm, StrInfo, false, Main.plcFlags._sysResetButton);
 
-            StrInfo = FaultName.B相绕组温度高故障.ToString();
+            StrInfo = FaultName.C相绕组温度高故障.ToString();
             checkAnalogEvent(!Main.paraSys.RteMotorCFE, Main.paraSys.RteMotorCF, Main.plcAnalog._teMotorC, alm, StrInfo, false, Main.plcFlags._sysResetButton);
 
             //故障完结
@@ -374,7 +374,7 @@ namespace 离心机模拟测试台WinForm.Classes
 
             if (Main.paraSys.Blocal == 2)//远程用户
             { 
-                StrInfo = FaultName.启动柜故障.ToString();
+                StrInfo = FaultName.远程急停.ToString();
                 checkDigitalEvent(true, Main.plcFlags._diDCSfault, alm, StrInfo, Main.plcFlags._sysResetButton);
             }
 
@@ -418,7 +418,7 @@ namespace 离心机模拟测试台WinForm.Classes
             StrInfo = DidqName.紧急放空按钮动作.ToString();
             checkDigitalEvent(true, Main.plcFlags._diEmpty, alm, StrInfo, true);
 
-            StrInfo = DidqName.紧急放空按钮动作.ToString();
+            StrInfo = DidqName.油过滤器堵塞信号.ToString();
             checkDigitalEvent(true, Main.plcFlags._diOilFilter, alm, StrInfo, true);
 
             StrInfo = DidqName.油箱液位低信号.ToString();

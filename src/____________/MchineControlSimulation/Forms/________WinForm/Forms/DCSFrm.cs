@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using MyHelp;
 
 namespace 离心机模拟测试台WinForm.Forms
 {
