@@ -275,8 +275,7 @@ namespace 离心机模拟测试台WinForm.Forms
             // 
             // CabinetFrm
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(1040, 208);
             this.Controls.Add(this.cbx_OilTankFault);
             this.Controls.Add(this.cbx_OilTankAlarm);

@@ -222,8 +222,7 @@ namespace 离心机模拟测试台WinForm.Forms
             // 
             // DataFrm
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(880, 555);
             this.Controls.Add(this.pnl_Surge);
             this.Controls.Add(this.pnl_Curve);

@@ -344,8 +344,7 @@ namespace 离心机模拟测试台WinForm.Forms
             // 
             // _36_Signals6Frm
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(880, 486);
             this.Controls.Add(this.bt_OK);
             this.Controls.Add(this.cbx_RvbStage4FE);
