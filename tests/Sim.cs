@@ -23,12 +23,7 @@ namespace 离心机模拟测试台WinForm.Tests
         /// </summary>
         static Sim()
         {
-            string ini = Path.Combine(Application.StartupPath, "Parameters.ini");
-            if (!File.Exists(ini))
-            {
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Parameters.ini"), ini);
-                AppDomain.CurrentDomain.ProcessExit += delegate { File.Delete(ini); };
-            }
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Parameters.ini"), Path.Combine(Application.StartupPath, "Parameters.ini"), true);
         }
 
         public static Main Start()
