@@ -21,6 +21,7 @@ namespace 离心机模拟测试台WinForm.Tests
                 Sim.Call(page, "bt_OK_Click");
                 Assert.Equal(0.6, Main.paraSys.ASetPress);
                 Assert.True(Main.paraSys.Fenable);
+                Assert.Equal(0.1013, Main.paraSys.Fats);
                 Sim.Tick(main);
                 Assert.Equal(0.8, Main.igv_pid._kp);
                 Sim.Call(page, "bt_Parameters_Click");

@@ -80,7 +80,7 @@ namespace 离心机模拟测试台WinForm.Forms
             Main.paraSys.Esub = Main.comMethdo.TransDouble(tbx_Esub.Text, 3);
             Main.paraSys.Eanti = Main.comMethdo.TransDouble(tbx_Eanti.Text, 3);
             Main.paraSys.Fenable = cbx_Fenable.Checked;
-            Main.paraSys.Fats = Main.comMethdo.TransDouble(tbx_Fats.Text, 3);
+            Main.paraSys.Fats = Main.comMethdo.TransDouble(tbx_Fats.Text, 4);
             Main.paraSys.FantiF = Main.comMethdo.TransDouble(tbx_FantiF.Text, 3);
             Main.paraSys.FantiC = Main.comMethdo.TransDouble(tbx_FantiC.Text, 3);
             Main.paraSys.FsurgeF = Main.comMethdo.TransDouble(tbx_FsurgeF.Text, 3);
