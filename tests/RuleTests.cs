@@ -18,6 +18,8 @@ namespace 离心机模拟测试台WinForm.Tests
             PIDData full = com.pidCalculate(new PIDData { _sp = 0.9, _pv = 0.1, _t = 1, _kp = 1, _ti = 1, _kind = true, _lastMV = 0.9 });
             Assert.Equal(1, full._mv);
             Assert.Equal(0.8, full._e2, 6);
+            PIDData prev = com.pidCalculate(new PIDData { _sp = 0.5, _pv = 0.4, _t = 1, _kp = 1, _ti = 1, _kind = true, _e2 = 0.1, _lastMV = 0.3 });
+            Assert.Equal(0.4, prev._mv, 6);
         }
 
         [Fact]

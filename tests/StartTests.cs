@@ -48,11 +48,13 @@ namespace 离心机模拟测试台WinForm.Tests
                     if (pressure == 0 && Main.plcFlags._enContantPress) pressure = t;
                     if (started > 0 && stopped == 0 && !Main.plcFlags._dqSysRunning) stopped = t;
                     Assert.False(Main.plcFlags._dqSysFault || Main.plcFlags._dqSysAlarm, "alarm or fault at " + t + " s");
+                    Assert.False(Main.eventList.Exists(a => a.StrInfo == "压缩机卸载" && a.FlagNow) && Main.eventList.Exists(a => a.StrInfo == "压缩机卸载完成" && a.FlagNow), "unloading and unloaded at " + t + " s");
                     if (t == 170) Assert.InRange(Main.plcAnalog._prDischarge, 0.69, 0.71);
                 }
                 Assert.True(0 < ready && ready < started && started < motor && motor < igv && igv < bov && bov < pressure && pressure < 170,
                     string.Join(" ", ready, started, motor, igv, bov, pressure));
                 Assert.InRange(stopped, 180, 185);
+                Assert.Contains(Main.eventList, a => a.StrInfo == "压缩机卸载完成");
                 Assert.False(Main.plcFlags._enterStop || Main.plcFlags._dqSofterStop);
             }
         }

@@ -68,7 +68,7 @@ namespace 离心机模拟测试台WinForm.Classes
             double P = data._kp * (1 + kI + KD);
             double I = data._kp * (1+2*KD);
             double D = data._kp * KD;
-            double det = P * data._e1 + I * data._e2 + D * data._e3;
+            double det = P * data._e1 - I * data._e2 + D * data._e3;
             if (data._step > 0)
             {
                 if (det > 0)

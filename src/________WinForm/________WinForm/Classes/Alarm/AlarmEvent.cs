@@ -623,7 +623,7 @@ namespace 离心机模拟测试台WinForm.Classes
 
             double igv1 = Main.paraSys.C1para1 + Main.paraSys.C1para3;
             bool alarmStatus;
-            if (Main.plcFlags._enterStop && ((Main.plcAnalog._igv > igv1) || (Main.plcAnalog._bov > Main.paraSys.C1para2)))
+            if (Main.plcFlags._enterStop && ((Main.plcAnalog._igv > igv1) || (Main.plcAnalog._bov < Main.paraSys.C1para2)))
             {
                 alarmStatus = true;
             }
