@@ -15,8 +15,7 @@ namespace 离心机模拟测试台WinForm.Forms
         private void _46_AlarmFrm_Load(object sender, EventArgs e)
         {
             timer1.Enabled = true;
-            List<Classes.PLCAnalog> t = new List<Classes.PLCAnalog>();
-            t = new List<Classes.PLCAnalog>(Main.dataList);
+            List<Classes.PLCAnalog> t = new List<Classes.PLCAnalog>(Main.dataList);
             t.Reverse();
             dgv.DataSource = t;
         }
