@@ -41,7 +41,7 @@ namespace 离心机模拟测试台WinForm
             this.label1 = new System.Windows.Forms.Label();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
-            this.TSM_Cabient = new System.Windows.Forms.ToolStripMenuItem();
+            this.TSM_Cabinet = new System.Windows.Forms.ToolStripMenuItem();
             this.TSM_DCS = new System.Windows.Forms.ToolStripMenuItem();
             this.TSM_Para = new System.Windows.Forms.ToolStripMenuItem();
             this.TSM_SimulateRun = new System.Windows.Forms.ToolStripMenuItem();
@@ -154,7 +154,7 @@ namespace 离心机模拟测试台WinForm
             this.menuStrip1.BackColor = System.Drawing.Color.WhiteSmoke;
             this.menuStrip1.Font = new System.Drawing.Font("Microsoft YaHei UI", 9F);
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.TSM_Cabient,
+            this.TSM_Cabinet,
             this.TSM_DCS,
             this.TSM_Para,
             this.TSM_DeviceConnect,
@@ -165,13 +165,13 @@ namespace 离心机模拟测试台WinForm
             this.menuStrip1.TabIndex = 27;
             this.menuStrip1.Text = "menuStrip1";
             // 
-            // TSM_Cabient
+            // TSM_Cabinet
             // 
-            this.TSM_Cabient.Font = new System.Drawing.Font("Microsoft YaHei UI", 10F);
-            this.TSM_Cabient.Name = "TSM_Cabient";
-            this.TSM_Cabient.Size = new System.Drawing.Size(77, 24);
-            this.TSM_Cabient.Text = "本地控制";
-            this.TSM_Cabient.Click += new System.EventHandler(this.TSM_Cabient_Click);
+            this.TSM_Cabinet.Font = new System.Drawing.Font("Microsoft YaHei UI", 10F);
+            this.TSM_Cabinet.Name = "TSM_Cabinet";
+            this.TSM_Cabinet.Size = new System.Drawing.Size(77, 24);
+            this.TSM_Cabinet.Text = "本地控制";
+            this.TSM_Cabinet.Click += new System.EventHandler(this.TSM_Cabinet_Click);
             // 
             // TSM_DCS
             // 
@@ -430,7 +430,7 @@ namespace 离心机模拟测试台WinForm
         private Timer timer1;
         private MenuStrip menuStrip1;
         private ToolStripMenuItem TSM_DCS;
-        private ToolStripMenuItem TSM_Cabient;
+        private ToolStripMenuItem TSM_Cabinet;
         private PictureBox pbx_Fault;
         private PictureBox pbx_Alarm;
         private ToolStripMenuItem TSM_Para;

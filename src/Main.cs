@@ -87,7 +87,7 @@ namespace 离心机模拟测试台WinForm
         /// <summary>
         /// 通用工具箱
         /// </summary>
-        public static ComMethod comMethdo = new ComMethod();
+        public static ComMethod comMethod = new ComMethod();
 
         /// <summary>
         /// IGVPID数据
@@ -379,7 +379,7 @@ namespace 离心机模拟测试台WinForm
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void TSM_Cabient_Click(object sender, EventArgs e)
+        private void TSM_Cabinet_Click(object sender, EventArgs e)
         {
             Form form2 = new CabinetFrm();
             Showform2(form2);
@@ -600,7 +600,7 @@ namespace 离心机模拟测试台WinForm
             //参数变化更新
             updatePIDPara();
 
-            runnningTime();
+            runningTime();
 
             lampShow();
 
@@ -675,7 +675,7 @@ namespace 离心机模拟测试台WinForm
         /// <summary>
         /// 运行时间
         /// </summary>
-        private void runnningTime()
+        private void runningTime()
         {
             if (plcFlags._dqSysRunning == true)
             {
@@ -713,7 +713,7 @@ namespace 离心机模拟测试台WinForm
                     ampsAQ = paraSys.Emax;
                 }
 
-                if (plcFlags._enContantPress)
+                if (plcFlags._enConstantPress)
                 {
                     if (plcAnalog._prDischarge > paraSys.ASetPress)
                     {
@@ -742,7 +742,7 @@ namespace 离心机模拟测试台WinForm
                 igv_pid._sp = ampsAQ / paraSys.RampsH;
                 igv_pid._pv = plcAnalog._amps / paraSys.RampsH;
 
-                igv_pid = comMethdo.pidCalculate(igv_pid);
+                igv_pid = comMethod.pidCalculate(igv_pid);
 
                 igvAQ = igv_pid._mv * 100;
 
@@ -765,7 +765,7 @@ namespace 离心机模拟测试台WinForm
             }
 
             //恒压力回收实际变叶片需要保住一定压力
-            if (plcFlags._enContantPress & igvAQ < paraSys.Eanti)
+            if (plcFlags._enConstantPress & igvAQ < paraSys.Eanti)
             {
                 igvAQ = paraSys.Eanti;
             }
@@ -813,7 +813,7 @@ namespace 离心机模拟测试台WinForm
 
                 }
 
-                bov_pid = comMethdo.pidCalculate(bov_pid);
+                bov_pid = comMethod.pidCalculate(bov_pid);
             }
             if (plcFlags._enterStop || plcFlags._enDualUnload || plcFlags._enSurgeUnload)
             {
@@ -1026,7 +1026,7 @@ namespace 离心机模拟测试台WinForm
 
             AntiSurgeCurve _anti = new AntiSurgeCurve();
 
-            _anti._actualRato = plcFlags._actualRatio;
+            _anti._actualRatio = plcFlags._actualRatio;
             _anti._antiRatio = plcFlags._antiSurgeRatio;
             _anti._surgeRatio = plcFlags._surgeRatio;
 

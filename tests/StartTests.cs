@@ -45,7 +45,7 @@ namespace 离心机模拟测试台WinForm.Tests
                     if (motor == 0 && Main.plcFlags._enMotorStartup) motor = t;
                     if (igv == 0 && Main.plcFlags._enIGV) igv = t;
                     if (bov == 0 && Main.plcFlags._enBOV) bov = t;
-                    if (pressure == 0 && Main.plcFlags._enContantPress) pressure = t;
+                    if (pressure == 0 && Main.plcFlags._enConstantPress) pressure = t;
                     if (started > 0 && stopped == 0 && !Main.plcFlags._dqSysRunning) stopped = t;
                     Assert.False(Main.plcFlags._dqSysFault || Main.plcFlags._dqSysAlarm, "alarm or fault at " + t + " s");
                     Assert.False(Main.eventList.Exists(a => a.StrInfo == "压缩机卸载" && a.FlagNow) && Main.eventList.Exists(a => a.StrInfo == "压缩机卸载完成" && a.FlagNow), "unloading and unloaded at " + t + " s");

@@ -577,7 +577,7 @@ namespace 离心机模拟测试台WinForm.Classes
             checkDigitalEvent(true, alarmStatus8, alm, StrInfo, true);
 
             StrInfo = LogicName.已进入进气节流模式.ToString();
-            checkDigitalEvent(true, Main.plcFlags._enContantPress, alm, StrInfo, true);
+            checkDigitalEvent(true, Main.plcFlags._enConstantPress, alm, StrInfo, true);
 
             StrInfo = LogicName.供油压力正常停辅助油泵.ToString();
             checkDigitalEvent(true, Main.plcFlags._enPumpOff, alm, StrInfo, true);
@@ -596,7 +596,7 @@ namespace 离心机模拟测试台WinForm.Classes
 
             StrInfo = LogicName.电机电流给定达到上限.ToString();
             bool alarmStatus13;
-            if (Main.plcFlags._dqSysRunning && Main.plcFlags._enContantPress && Main.plcAnalog._amps >= Main.paraSys.Emax)
+            if (Main.plcFlags._dqSysRunning && Main.plcFlags._enConstantPress && Main.plcAnalog._amps >= Main.paraSys.Emax)
             {
                 alarmStatus13 = true;
             }
@@ -608,7 +608,7 @@ namespace 离心机模拟测试台WinForm.Classes
 
             StrInfo = LogicName.电机电流给定达到下限.ToString();
             bool alarmStatus14;
-            if (Main.plcFlags._dqSysRunning && Main.plcFlags._enContantPress && Main.plcAnalog._amps <= Main.paraSys.Emin)
+            if (Main.plcFlags._dqSysRunning && Main.plcFlags._enConstantPress && Main.plcAnalog._amps <= Main.paraSys.Emin)
             {
                 alarmStatus14 = true;
             }

@@ -6,7 +6,7 @@ namespace 离心机模拟测试台WinForm.Classes
     public class AntiSurgeCurve
     {
         //防喘振实际比
-        public double _actualRato { get; set; }
+        public double _actualRatio { get; set; }
         //防喘振设定目标比
         public double _antiRatio { get; set; }
         //防喘振控制线值

@@ -75,8 +75,8 @@ namespace 离心机模拟测试台WinForm.Classes
                 //润滑油油路循环建立
                 if (!Main.plcFlags._enOilCycle)
                 {
-                    Main.plcFlags._enOilCylseTime += 1;
-                    if (Main.plcFlags._enOilCylseTime >= Main.paraSys.C4para1)
+                    Main.plcFlags._enOilCycleTime += 1;
+                    if (Main.plcFlags._enOilCycleTime >= Main.paraSys.C4para1)
                     {
                         Main.plcFlags._enOilCycle = true;
                     }
@@ -147,7 +147,7 @@ namespace 离心机模拟测试台WinForm.Classes
                 //恒消耗压力建立
                 if (Main.plcAnalog._prDischarge >= Main.paraSys.ASetPress)
                 {
-                    Main.plcFlags._enContantPress=true;           
+                    Main.plcFlags._enConstantPress=true;           
                 }
                 //带空载和BOV温度限制
                 if (Main.plcFlags._diEmpty && Main.plcAnalog._bov + Main.paraSys.Dempty > 100)
@@ -175,7 +175,7 @@ namespace 离心机模拟测试台WinForm.Classes
                     if (Main.paraSys.Bmode == 3)
                     {
                         //双机联合放散，10秒计数
-                        if (Main.plcAnalog._bov >Main.paraSys.C2para2 && Main.plcFlags._enContantPress)
+                        if (Main.plcAnalog._bov >Main.paraSys.C2para2 && Main.plcFlags._enConstantPress)
                         {
                             Main.plcFlags._enDualUnloadTime += 1;
                         }                    
@@ -192,7 +192,7 @@ namespace 离心机模拟测试台WinForm.Classes
                         }
                         if (Main.paraSys.Blocal != 2 && Main.paraSys.Bmode == 3)
                         {
-                            if (Main.plcAnalog._prSystem < Main.paraSys.C2para1 && Main.plcFlags._enContantPress)
+                            if (Main.plcAnalog._prSystem < Main.paraSys.C2para1 && Main.plcFlags._enConstantPress)
                             {
                                 Main.plcFlags._enDualUnloadTime = 0;
                                 Main.plcFlags._enDualUnloadWaitTime = 0;
@@ -231,17 +231,17 @@ namespace 离心机模拟测试台WinForm.Classes
                 if (Main.plcFlags._enStopPhaseTime > Main.paraSys.C5para1)
                 {
                     Main.plcFlags._enStopPhaseTime = 0;
-                    Main.plcFlags._enStopStofetr = true;
+                    Main.plcFlags._enStopSofter = true;
                 }
             }
-            if (Main.plcFlags._enStopStofetr)
+            if (Main.plcFlags._enStopSofter)
             {
                 Main.plcFlags._enStartPump = true;
                 Main.plcFlags._dqSofterStop = true;
                 Main.plcFlags._enterStop = false;
                 if (!Main.plcFlags._diSofterRunning)
                 {
-                    Main.plcFlags._enStopStofetr = false;
+                    Main.plcFlags._enStopSofter = false;
                     Main.plcFlags._dqSofterStop = false;
                 }
             }
@@ -261,10 +261,10 @@ namespace 离心机模拟测试台WinForm.Classes
                 Main.plcFlags._enBOV = false;
                 Main.plcFlags._enIGV = false;
                 Main.plcFlags._enDualUnload = false;
-                Main.plcFlags._enContantPress = false;
+                Main.plcFlags._enConstantPress = false;
                 Main.plcFlags._enAddAmps = false;
 
-                Main.plcFlags._enOilCylseTime = 0;
+                Main.plcFlags._enOilCycleTime = 0;
                 Main.plcFlags._enMotorStartupTime = 0;
                 Main.plcFlags._enBOVTime = 0;
                 Main.plcFlags._enIGVTime = 0;
@@ -372,16 +372,16 @@ namespace 离心机模拟测试台WinForm.Classes
         /// <param name="para"></param>
         /// <param name="factor"></param>
         /// <param name="type"></param>
-        /// <returns>antirato,surgeratio</returns>
+        /// <returns>actualratio,surgeratio</returns>
         public double[] calRatioSurge(double[] para, double[] factor, short type)
         {
             double[] resArr = new double[2];
-            double antirato = 0;
+            double actualratio = 0;
             if ((para[1] + para[2]) > 0)
             {
-                antirato = (para[0] + para[2]) / (para[1] + para[2]);
+                actualratio = (para[0] + para[2]) / (para[1] + para[2]);
             }
-            resArr[0] = antirato;
+            resArr[0] = actualratio;
 
             double pre = para[3] / 100;
             double surgeratio = 0;

@@ -67,11 +67,11 @@ namespace 离心机模拟测试台WinForm.Classes
         public bool _enBOV;//调节BOV
         public bool _enReadyShutdown;//放空阀慢关
         public bool _enCoolingOil;//冷却油
-        public bool _enContantPress;//进入连续供气方式
+        public bool _enConstantPress;//进入连续供气方式
         public bool _enAddAmps;//电机电流给定达到上限
         public bool _enPumpOff;//压力正常停止辅助油泵
         public bool _enDualUnload;//压缩机双卸载
-        public bool _enStopStofetr;//启动柜允许启动
+        public bool _enStopSofter;//启动柜允许启动
         public bool _enStartPump;//压缩机运行辅助油泵
         //抗喘振初始化标志位
         public bool _enRiseSurge;//出现疑似喘振
@@ -81,7 +81,7 @@ namespace 离心机模拟测试台WinForm.Classes
         //定时器计数
         public int _enRestButtonTime;//复位状态计时
         public int _enOilTempTime;//供油温度正常时间
-        public int _enOilCylseTime;//系统运行循环加热时间
+        public int _enOilCycleTime;//系统运行循环加热时间
         public int _enMotorStartupTime;//电机准备启动加载时间
         public int _enIGVTime;//调节IGV时间
         public int _enBOVTime;//BOV全部打开时间

@@ -90,12 +90,12 @@ namespace 离心机模拟测试台WinForm.Classes
                 return;
             }
             //进入连续供气方式，排气压力为固定值
-            if(Main.plcFlags._enContantPress)
+            if(Main.plcFlags._enConstantPress)
             {
                 Main.plcAnalog._prDischarge = getRandom(Main.paraSys.ASetPress + 0.005, Main.paraSys.ASetPress - 0.005, 3);
             }
             //进入BOV调节阶段，排气压 = 设定值 × （102% - BOV阀位）/ 100%
-            if(!Main.plcFlags._enContantPress & Main.plcFlags._enBOV)
+            if(!Main.plcFlags._enConstantPress & Main.plcFlags._enBOV)
             {
                 Main.plcAnalog._prDischarge = Main.paraSys.ASetPress * (102 - Main.plcAnalog._bov) / 100;
             }

@@ -67,7 +67,7 @@ namespace 离心机模拟测试台WinForm.Forms
         /// </summary>
         private void pnl_Surge_Paint(object sender, PaintEventArgs e)
         {
-            List<double[]> rows = Main.surgeList.Select(s => new[] { s._actualRato, s._antiRatio, s._surgeRatio }).ToList();
+            List<double[]> rows = Main.surgeList.Select(s => new[] { s._actualRatio, s._antiRatio, s._surgeRatio }).ToList();
             double max = rows.Count > 0 ? rows.Max(r => r.Max()) : 0;
             drawCurves(e.Graphics, pnl_Surge, rows, surgeNames, max > 0 ? max * 1.2 : 1);
         }

@@ -33,16 +33,16 @@ namespace 离心机模拟测试台WinForm.Forms
         /// </summary>
         private void bt_OK_Click(object sender, EventArgs e)
         {
-            Main.paraSys.SprDischarge = Main.comMethdo.TransDouble(tbx_SprDischarge.Text, 3);
-            Main.paraSys.SprSystem = Main.comMethdo.TransDouble(tbx_SprSystem.Text, 3);
-            Main.paraSys.SprOilSupply = Main.comMethdo.TransDouble(tbx_SprOilSupply.Text, 3);
-            Main.paraSys.Samps = Main.comMethdo.TransDouble(tbx_Samps.Text, 3);
-            Main.paraSys.SvbStage1 = Main.comMethdo.TransDouble(tbx_SvbStage1.Text, 3);
-            Main.paraSys.SvbStage2 = Main.comMethdo.TransDouble(tbx_SvbStage2.Text, 3);
-            Main.paraSys.SvbStage3 = Main.comMethdo.TransDouble(tbx_SvbStage3.Text, 3);
-            Main.paraSys.SvbStage4 = Main.comMethdo.TransDouble(tbx_SvbStage4.Text, 3);
-            Main.paraSys.SprWaterIn = Main.comMethdo.TransDouble(tbx_SprWaterIn.Text, 3);
-            Main.paraSys.SprWaterOut = Main.comMethdo.TransDouble(tbx_SprWaterOut.Text, 3);
+            Main.paraSys.SprDischarge = Main.comMethod.TransDouble(tbx_SprDischarge.Text, 3);
+            Main.paraSys.SprSystem = Main.comMethod.TransDouble(tbx_SprSystem.Text, 3);
+            Main.paraSys.SprOilSupply = Main.comMethod.TransDouble(tbx_SprOilSupply.Text, 3);
+            Main.paraSys.Samps = Main.comMethod.TransDouble(tbx_Samps.Text, 3);
+            Main.paraSys.SvbStage1 = Main.comMethod.TransDouble(tbx_SvbStage1.Text, 3);
+            Main.paraSys.SvbStage2 = Main.comMethod.TransDouble(tbx_SvbStage2.Text, 3);
+            Main.paraSys.SvbStage3 = Main.comMethod.TransDouble(tbx_SvbStage3.Text, 3);
+            Main.paraSys.SvbStage4 = Main.comMethod.TransDouble(tbx_SvbStage4.Text, 3);
+            Main.paraSys.SprWaterIn = Main.comMethod.TransDouble(tbx_SprWaterIn.Text, 3);
+            Main.paraSys.SprWaterOut = Main.comMethod.TransDouble(tbx_SprWaterOut.Text, 3);
         }
 
         private void cbx_prDischarge_CheckedChanged(object sender, EventArgs e)

@@ -31,18 +31,18 @@ namespace 离心机模拟测试台WinForm.Forms
         /// </summary>
         private void bt_OK_Click(object sender, EventArgs e)
         {
-            Main.paraSys.SteDischarge = Main.comMethdo.TransDouble(tbx_SteDischarge.Text, 3);
-            Main.paraSys.SteOilSupply = Main.comMethdo.TransDouble(tbx_SteOilSupply.Text, 3);
-            Main.paraSys.SteOilTank = Main.comMethdo.TransDouble(tbx_SteOilTank.Text, 3);
-            Main.paraSys.SteInlet1 = Main.comMethdo.TransDouble(tbx_SteInlet1.Text, 3);
-            Main.paraSys.SteInlet2 = Main.comMethdo.TransDouble(tbx_SteInlet2.Text, 3);
-            Main.paraSys.SteInlet3 = Main.comMethdo.TransDouble(tbx_SteInlet3.Text, 3);
-            Main.paraSys.SteInlet4 = Main.comMethdo.TransDouble(tbx_SteInlet4.Text, 3);
-            Main.paraSys.SteMotorDE = Main.comMethdo.TransDouble(tbx_SteMotorDE.Text, 3);
-            Main.paraSys.SteMotorNDE = Main.comMethdo.TransDouble(tbx_SteMotorNDE.Text, 3);
-            Main.paraSys.SteMotorA = Main.comMethdo.TransDouble(tbx_SteMotorA.Text, 3);
-            Main.paraSys.SteMotorB = Main.comMethdo.TransDouble(tbx_SteMotorB.Text, 3);
-            Main.paraSys.SteMotorC = Main.comMethdo.TransDouble(tbx_SteMotorC.Text, 3);
+            Main.paraSys.SteDischarge = Main.comMethod.TransDouble(tbx_SteDischarge.Text, 3);
+            Main.paraSys.SteOilSupply = Main.comMethod.TransDouble(tbx_SteOilSupply.Text, 3);
+            Main.paraSys.SteOilTank = Main.comMethod.TransDouble(tbx_SteOilTank.Text, 3);
+            Main.paraSys.SteInlet1 = Main.comMethod.TransDouble(tbx_SteInlet1.Text, 3);
+            Main.paraSys.SteInlet2 = Main.comMethod.TransDouble(tbx_SteInlet2.Text, 3);
+            Main.paraSys.SteInlet3 = Main.comMethod.TransDouble(tbx_SteInlet3.Text, 3);
+            Main.paraSys.SteInlet4 = Main.comMethod.TransDouble(tbx_SteInlet4.Text, 3);
+            Main.paraSys.SteMotorDE = Main.comMethod.TransDouble(tbx_SteMotorDE.Text, 3);
+            Main.paraSys.SteMotorNDE = Main.comMethod.TransDouble(tbx_SteMotorNDE.Text, 3);
+            Main.paraSys.SteMotorA = Main.comMethod.TransDouble(tbx_SteMotorA.Text, 3);
+            Main.paraSys.SteMotorB = Main.comMethod.TransDouble(tbx_SteMotorB.Text, 3);
+            Main.paraSys.SteMotorC = Main.comMethod.TransDouble(tbx_SteMotorC.Text, 3);
         }
     }
 }

@@ -29,16 +29,16 @@ namespace 离心机模拟测试台WinForm.Forms
         /// </summary>
         private void bt_OK_Click(object sender, EventArgs e)
         {
-            Main.paraSys.SteGBStage1 = Main.comMethdo.TransDouble(tbx_SteGBStage1.Text, 3);
-            Main.paraSys.SteGBStage2 = Main.comMethdo.TransDouble(tbx_SteGBStage2.Text, 3);
-            Main.paraSys.SteGBStage3 = Main.comMethdo.TransDouble(tbx_SteGBStage3.Text, 3);
-            Main.paraSys.SteGBStage4 = Main.comMethdo.TransDouble(tbx_SteGBStage4.Text, 3);
-            Main.paraSys.SteGBMotor1 = Main.comMethdo.TransDouble(tbx_SteGBMotor1.Text, 3);
-            Main.paraSys.SteGBAir1 = Main.comMethdo.TransDouble(tbx_SteGBAir1.Text, 3);
-            Main.paraSys.SteGBMotor2 = Main.comMethdo.TransDouble(tbx_SteGBMotor2.Text, 3);
-            Main.paraSys.SteGBAir2 = Main.comMethdo.TransDouble(tbx_SteGBAir2.Text, 3);
-            Main.paraSys.SteWaterIn = Main.comMethdo.TransDouble(tbx_SteWaterIn.Text, 3);
-            Main.paraSys.SteCWROil = Main.comMethdo.TransDouble(tbx_SteCWROil.Text, 3);
+            Main.paraSys.SteGBStage1 = Main.comMethod.TransDouble(tbx_SteGBStage1.Text, 3);
+            Main.paraSys.SteGBStage2 = Main.comMethod.TransDouble(tbx_SteGBStage2.Text, 3);
+            Main.paraSys.SteGBStage3 = Main.comMethod.TransDouble(tbx_SteGBStage3.Text, 3);
+            Main.paraSys.SteGBStage4 = Main.comMethod.TransDouble(tbx_SteGBStage4.Text, 3);
+            Main.paraSys.SteGBMotor1 = Main.comMethod.TransDouble(tbx_SteGBMotor1.Text, 3);
+            Main.paraSys.SteGBAir1 = Main.comMethod.TransDouble(tbx_SteGBAir1.Text, 3);
+            Main.paraSys.SteGBMotor2 = Main.comMethod.TransDouble(tbx_SteGBMotor2.Text, 3);
+            Main.paraSys.SteGBAir2 = Main.comMethod.TransDouble(tbx_SteGBAir2.Text, 3);
+            Main.paraSys.SteWaterIn = Main.comMethod.TransDouble(tbx_SteWaterIn.Text, 3);
+            Main.paraSys.SteCWROil = Main.comMethod.TransDouble(tbx_SteCWROil.Text, 3);
         }
     }
 }

@@ -25,12 +25,12 @@ namespace 离心机模拟测试台WinForm.Forms
         /// </summary>
         private void bt_OK_Click(object sender, EventArgs e)
         {
-            Main.paraSys.C2para1 = Main.comMethdo.TransDouble(tbx_C2para1.Text, 3);
-            Main.paraSys.C2para2 = Main.comMethdo.TransDouble(tbx_C2para2.Text, 3);
-            Main.paraSys.C2para3 = Main.comMethdo.TransDouble(tbx_C2para3.Text, 3);
-            Main.paraSys.C2para4 = Main.comMethdo.TransDouble(tbx_C2para4.Text, 3);
-            Main.paraSys.C2para5 = Main.comMethdo.TransDouble(tbx_C2para5.Text, 3);
-            Main.paraSys.C2para6 = Main.comMethdo.TransDouble(tbx_C2para6.Text, 3);
+            Main.paraSys.C2para1 = Main.comMethod.TransDouble(tbx_C2para1.Text, 3);
+            Main.paraSys.C2para2 = Main.comMethod.TransDouble(tbx_C2para2.Text, 3);
+            Main.paraSys.C2para3 = Main.comMethod.TransDouble(tbx_C2para3.Text, 3);
+            Main.paraSys.C2para4 = Main.comMethod.TransDouble(tbx_C2para4.Text, 3);
+            Main.paraSys.C2para5 = Main.comMethod.TransDouble(tbx_C2para5.Text, 3);
+            Main.paraSys.C2para6 = Main.comMethod.TransDouble(tbx_C2para6.Text, 3);
         }
     }
 }

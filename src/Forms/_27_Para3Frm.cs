@@ -25,12 +25,12 @@ namespace 离心机模拟测试台WinForm.Forms
         /// </summary>
         private void bt_OK_Click(object sender, EventArgs e)
         {
-            Main.paraSys.C3para3 = Main.comMethdo.TransDouble(tbx_C3para3.Text, 3);
-            Main.paraSys.C3para4 = Main.comMethdo.TransDouble(tbx_C3para4.Text, 3);
-            Main.paraSys.C3para5 = Main.comMethdo.TransDouble(tbx_C3para5.Text, 3);
-            Main.paraSys.C3para6 = Main.comMethdo.TransDouble(tbx_C3para6.Text, 3);
-            Main.paraSys.C3para7 = Main.comMethdo.TransDouble(tbx_C3para7.Text, 3);
-            Main.paraSys.C3para8 = Main.comMethdo.TransDouble(tbx_C3para8.Text, 3);
+            Main.paraSys.C3para3 = Main.comMethod.TransDouble(tbx_C3para3.Text, 3);
+            Main.paraSys.C3para4 = Main.comMethod.TransDouble(tbx_C3para4.Text, 3);
+            Main.paraSys.C3para5 = Main.comMethod.TransDouble(tbx_C3para5.Text, 3);
+            Main.paraSys.C3para6 = Main.comMethod.TransDouble(tbx_C3para6.Text, 3);
+            Main.paraSys.C3para7 = Main.comMethod.TransDouble(tbx_C3para7.Text, 3);
+            Main.paraSys.C3para8 = Main.comMethod.TransDouble(tbx_C3para8.Text, 3);
         }
     }
 }

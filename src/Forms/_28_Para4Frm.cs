@@ -24,11 +24,11 @@ namespace 离心机模拟测试台WinForm.Forms
         /// </summary>
         private void bt_OK_Click(object sender, EventArgs e)
         {
-            Main.paraSys.C4para1 = Main.comMethdo.TransInt(tbx_C4para1.Text);
-            Main.paraSys.C4para2 = Main.comMethdo.TransInt(tbx_C4para2.Text);
-            Main.paraSys.C4para4 = Main.comMethdo.TransInt(tbx_C4para4.Text);
-            Main.paraSys.C4para5 = Main.comMethdo.TransInt(tbx_C4para5.Text);
-            Main.paraSys.C4para6 = Main.comMethdo.TransInt(tbx_C4para6.Text);
+            Main.paraSys.C4para1 = Main.comMethod.TransInt(tbx_C4para1.Text);
+            Main.paraSys.C4para2 = Main.comMethod.TransInt(tbx_C4para2.Text);
+            Main.paraSys.C4para4 = Main.comMethod.TransInt(tbx_C4para4.Text);
+            Main.paraSys.C4para5 = Main.comMethod.TransInt(tbx_C4para5.Text);
+            Main.paraSys.C4para6 = Main.comMethod.TransInt(tbx_C4para6.Text);
         }
     }
 }

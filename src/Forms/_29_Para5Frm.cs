@@ -26,13 +26,13 @@ namespace 离心机模拟测试台WinForm.Forms
         /// </summary>
         private void bt_OK_Click(object sender, EventArgs e)
         {
-            Main.paraSys.C5para1 = Main.comMethdo.TransInt(tbx_C5para1.Text);
-            Main.paraSys.C5para2 = Main.comMethdo.TransInt(tbx_C5para2.Text);
-            Main.paraSys.C5para3 = Main.comMethdo.TransInt(tbx_C5para3.Text);
-            Main.paraSys.C5para4 = Main.comMethdo.TransInt(tbx_C5para4.Text);
-            Main.paraSys.C5para5 = Main.comMethdo.TransInt(tbx_C5para5.Text);
-            Main.paraSys.C5para6 = Main.comMethdo.TransInt(tbx_C5para6.Text);
-            Main.paraSys.C5para8 = Main.comMethdo.TransInt(tbx_C5para8.Text);
+            Main.paraSys.C5para1 = Main.comMethod.TransInt(tbx_C5para1.Text);
+            Main.paraSys.C5para2 = Main.comMethod.TransInt(tbx_C5para2.Text);
+            Main.paraSys.C5para3 = Main.comMethod.TransInt(tbx_C5para3.Text);
+            Main.paraSys.C5para4 = Main.comMethod.TransInt(tbx_C5para4.Text);
+            Main.paraSys.C5para5 = Main.comMethod.TransInt(tbx_C5para5.Text);
+            Main.paraSys.C5para6 = Main.comMethod.TransInt(tbx_C5para6.Text);
+            Main.paraSys.C5para8 = Main.comMethod.TransInt(tbx_C5para8.Text);
         }
     }
 }

@@ -60,28 +60,28 @@ namespace 离心机模拟测试台WinForm.Forms
         /// </summary>
         private void bt_OK_Click(object sender, EventArgs e)
         {
-            Main.paraSys.RprDischargeA = Main.comMethdo.TransDouble(tbx_RprDischargeA.Text, 3);
+            Main.paraSys.RprDischargeA = Main.comMethod.TransDouble(tbx_RprDischargeA.Text, 3);
             Main.paraSys.RprDischargeAE = !cbx_RprDischargeAE.Checked;
-            Main.paraSys.RprDischargeF = Main.comMethdo.TransDouble(tbx_RprDischargeF.Text, 3);
+            Main.paraSys.RprDischargeF = Main.comMethod.TransDouble(tbx_RprDischargeF.Text, 3);
             Main.paraSys.RprDischargeFE = !cbx_RprDischargeFE.Checked;
-            Main.paraSys.RprOilSupplyA = Main.comMethdo.TransDouble(tbx_RprOilSupplyA.Text, 3);
+            Main.paraSys.RprOilSupplyA = Main.comMethod.TransDouble(tbx_RprOilSupplyA.Text, 3);
             Main.paraSys.RprOilSupplyAE = !cbx_RprOilSupplyAE.Checked;
-            Main.paraSys.RprOilSupplyF = Main.comMethdo.TransDouble(tbx_RprOilSupplyF.Text, 3);
+            Main.paraSys.RprOilSupplyF = Main.comMethod.TransDouble(tbx_RprOilSupplyF.Text, 3);
             Main.paraSys.RprOilSupplyFE = !cbx_RprOilSupplyFE.Checked;
-            Main.paraSys.RampsA = Main.comMethdo.TransDouble(tbx_RampsA.Text, 3);
+            Main.paraSys.RampsA = Main.comMethod.TransDouble(tbx_RampsA.Text, 3);
             Main.paraSys.RampsAE = !cbx_RampsAE.Checked;
-            Main.paraSys.RampsF = Main.comMethdo.TransDouble(tbx_RampsF.Text, 3);
+            Main.paraSys.RampsF = Main.comMethod.TransDouble(tbx_RampsF.Text, 3);
             Main.paraSys.RampsFE = !cbx_RampsFE.Checked;
-            Main.paraSys.RteOilSupplyA = Main.comMethdo.TransDouble(tbx_RteOilSupplyA.Text, 3);
+            Main.paraSys.RteOilSupplyA = Main.comMethod.TransDouble(tbx_RteOilSupplyA.Text, 3);
             Main.paraSys.RteOilSupplyAE = !cbx_RteOilSupplyAE.Checked;
-            Main.paraSys.RteOilSupplyF = Main.comMethdo.TransDouble(tbx_RteOilSupplyF.Text, 3);
+            Main.paraSys.RteOilSupplyF = Main.comMethod.TransDouble(tbx_RteOilSupplyF.Text, 3);
             Main.paraSys.RteOilSupplyFE = !cbx_RteOilSupplyFE.Checked;
-            Main.paraSys.RteOilTankA = Main.comMethdo.TransDouble(tbx_RteOilTankA.Text, 3);
+            Main.paraSys.RteOilTankA = Main.comMethod.TransDouble(tbx_RteOilTankA.Text, 3);
             Main.paraSys.RteOilTankAE = !cbx_RteOilTankAE.Checked;
-            Main.paraSys.RteWaterInA = Main.comMethdo.TransDouble(tbx_RteWaterInA.Text, 3);
+            Main.paraSys.RteWaterInA = Main.comMethod.TransDouble(tbx_RteWaterInA.Text, 3);
             Main.paraSys.RteWaterInAE = !cbx_RteWaterInAE.Checked;
-            Main.paraSys.RprDischargeH = Main.comMethdo.TransDouble(tbx_RprDischargeH.Text, 3);
-            Main.paraSys.RampsH = Main.comMethdo.TransDouble(tbx_RampsH.Text, 3);
+            Main.paraSys.RprDischargeH = Main.comMethod.TransDouble(tbx_RprDischargeH.Text, 3);
+            Main.paraSys.RampsH = Main.comMethod.TransDouble(tbx_RampsH.Text, 3);
         }
     }
 }

@@ -57,25 +57,25 @@ namespace 离心机模拟测试台WinForm.Forms
         /// </summary>
         private void bt_OK_Click(object sender, EventArgs e)
         {
-            Main.paraSys.RteMotorDEA = Main.comMethdo.TransDouble(tbx_RteMotorDEA.Text, 3);
+            Main.paraSys.RteMotorDEA = Main.comMethod.TransDouble(tbx_RteMotorDEA.Text, 3);
             Main.paraSys.RteMotorDEAE = !cbx_RteMotorDEAE.Checked;
-            Main.paraSys.RteMotorDEF = Main.comMethdo.TransDouble(tbx_RteMotorDEF.Text, 3);
+            Main.paraSys.RteMotorDEF = Main.comMethod.TransDouble(tbx_RteMotorDEF.Text, 3);
             Main.paraSys.RteMotorDEFE = !cbx_RteMotorDEFE.Checked;
-            Main.paraSys.RteMotorNDEA = Main.comMethdo.TransDouble(tbx_RteMotorNDEA.Text, 3);
+            Main.paraSys.RteMotorNDEA = Main.comMethod.TransDouble(tbx_RteMotorNDEA.Text, 3);
             Main.paraSys.RteMotorNDEAE = !cbx_RteMotorNDEAE.Checked;
-            Main.paraSys.RteMotorNDEF = Main.comMethdo.TransDouble(tbx_RteMotorNDEF.Text, 3);
+            Main.paraSys.RteMotorNDEF = Main.comMethod.TransDouble(tbx_RteMotorNDEF.Text, 3);
             Main.paraSys.RteMotorNDEFE = !cbx_RteMotorNDEFE.Checked;
-            Main.paraSys.RteMotorAA = Main.comMethdo.TransDouble(tbx_RteMotorAA.Text, 3);
+            Main.paraSys.RteMotorAA = Main.comMethod.TransDouble(tbx_RteMotorAA.Text, 3);
             Main.paraSys.RteMotorAAE = !cbx_RteMotorAAE.Checked;
-            Main.paraSys.RteMotorAF = Main.comMethdo.TransDouble(tbx_RteMotorAF.Text, 3);
+            Main.paraSys.RteMotorAF = Main.comMethod.TransDouble(tbx_RteMotorAF.Text, 3);
             Main.paraSys.RteMotorAFE = !cbx_RteMotorAFE.Checked;
-            Main.paraSys.RteMotorBA = Main.comMethdo.TransDouble(tbx_RteMotorBA.Text, 3);
+            Main.paraSys.RteMotorBA = Main.comMethod.TransDouble(tbx_RteMotorBA.Text, 3);
             Main.paraSys.RteMotorBAE = !cbx_RteMotorBAE.Checked;
-            Main.paraSys.RteMotorBF = Main.comMethdo.TransDouble(tbx_RteMotorBF.Text, 3);
+            Main.paraSys.RteMotorBF = Main.comMethod.TransDouble(tbx_RteMotorBF.Text, 3);
             Main.paraSys.RteMotorBFE = !cbx_RteMotorBFE.Checked;
-            Main.paraSys.RteMotorCA = Main.comMethdo.TransDouble(tbx_RteMotorCA.Text, 3);
+            Main.paraSys.RteMotorCA = Main.comMethod.TransDouble(tbx_RteMotorCA.Text, 3);
             Main.paraSys.RteMotorCAE = !cbx_RteMotorCAE.Checked;
-            Main.paraSys.RteMotorCF = Main.comMethdo.TransDouble(tbx_RteMotorCF.Text, 3);
+            Main.paraSys.RteMotorCF = Main.comMethod.TransDouble(tbx_RteMotorCF.Text, 3);
             Main.paraSys.RteMotorCFE = !cbx_RteMotorCFE.Checked;
         }
     }

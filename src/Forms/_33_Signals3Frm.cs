@@ -52,21 +52,21 @@ namespace 离心机模拟测试台WinForm.Forms
         /// </summary>
         private void bt_OK_Click(object sender, EventArgs e)
         {
-            Main.paraSys.RteGBStage1A = Main.comMethdo.TransDouble(tbx_RteGBStage1A.Text, 3);
+            Main.paraSys.RteGBStage1A = Main.comMethod.TransDouble(tbx_RteGBStage1A.Text, 3);
             Main.paraSys.RteGBStage1AE = !cbx_RteGBStage1AE.Checked;
-            Main.paraSys.RteGBStage1F = Main.comMethdo.TransDouble(tbx_RteGBStage1F.Text, 3);
+            Main.paraSys.RteGBStage1F = Main.comMethod.TransDouble(tbx_RteGBStage1F.Text, 3);
             Main.paraSys.RteGBStage1FE = !cbx_RteGBStage1FE.Checked;
-            Main.paraSys.RteGBStage2A = Main.comMethdo.TransDouble(tbx_RteGBStage2A.Text, 3);
+            Main.paraSys.RteGBStage2A = Main.comMethod.TransDouble(tbx_RteGBStage2A.Text, 3);
             Main.paraSys.RteGBStage2AE = !cbx_RteGBStage2AE.Checked;
-            Main.paraSys.RteGBStage2F = Main.comMethdo.TransDouble(tbx_RteGBStage2F.Text, 3);
+            Main.paraSys.RteGBStage2F = Main.comMethod.TransDouble(tbx_RteGBStage2F.Text, 3);
             Main.paraSys.RteGBStage2FE = !cbx_RteGBStage2FE.Checked;
-            Main.paraSys.RteGBStage3A = Main.comMethdo.TransDouble(tbx_RteGBStage3A.Text, 3);
+            Main.paraSys.RteGBStage3A = Main.comMethod.TransDouble(tbx_RteGBStage3A.Text, 3);
             Main.paraSys.RteGBStage3AE = !cbx_RteGBStage3AE.Checked;
-            Main.paraSys.RteGBStage3F = Main.comMethdo.TransDouble(tbx_RteGBStage3F.Text, 3);
+            Main.paraSys.RteGBStage3F = Main.comMethod.TransDouble(tbx_RteGBStage3F.Text, 3);
             Main.paraSys.RteGBStage3FE = !cbx_RteGBStage3FE.Checked;
-            Main.paraSys.RteGBStage4A = Main.comMethdo.TransDouble(tbx_RteGBStage4A.Text, 3);
+            Main.paraSys.RteGBStage4A = Main.comMethod.TransDouble(tbx_RteGBStage4A.Text, 3);
             Main.paraSys.RteGBStage4AE = !cbx_RteGBStage4AE.Checked;
-            Main.paraSys.RteGBStage4F = Main.comMethdo.TransDouble(tbx_RteGBStage4F.Text, 3);
+            Main.paraSys.RteGBStage4F = Main.comMethod.TransDouble(tbx_RteGBStage4F.Text, 3);
             Main.paraSys.RteGBStage4FE = !cbx_RteGBStage4FE.Checked;
         }
     }

@@ -52,21 +52,21 @@ namespace 离心机模拟测试台WinForm.Forms
         /// </summary>
         private void bt_OK_Click(object sender, EventArgs e)
         {
-            Main.paraSys.RteGBMotor1A = Main.comMethdo.TransDouble(tbx_RteGBMotor1A.Text, 3);
+            Main.paraSys.RteGBMotor1A = Main.comMethod.TransDouble(tbx_RteGBMotor1A.Text, 3);
             Main.paraSys.RteGBMotor1AE = !cbx_RteGBMotor1AE.Checked;
-            Main.paraSys.RteGBMotor1F = Main.comMethdo.TransDouble(tbx_RteGBMotor1F.Text, 3);
+            Main.paraSys.RteGBMotor1F = Main.comMethod.TransDouble(tbx_RteGBMotor1F.Text, 3);
             Main.paraSys.RteGBMotor1FE = !cbx_RteGBMotor1FE.Checked;
-            Main.paraSys.RteGBAir1A = Main.comMethdo.TransDouble(tbx_RteGBAir1A.Text, 3);
+            Main.paraSys.RteGBAir1A = Main.comMethod.TransDouble(tbx_RteGBAir1A.Text, 3);
             Main.paraSys.RteGBAir1AE = !cbx_RteGBAir1AE.Checked;
-            Main.paraSys.RteGBAir1F = Main.comMethdo.TransDouble(tbx_RteGBAir1F.Text, 3);
+            Main.paraSys.RteGBAir1F = Main.comMethod.TransDouble(tbx_RteGBAir1F.Text, 3);
             Main.paraSys.RteGBAir1FE = !cbx_RteGBAir1FE.Checked;
-            Main.paraSys.RteGBMotor2A = Main.comMethdo.TransDouble(tbx_RteGBMotor2A.Text, 3);
+            Main.paraSys.RteGBMotor2A = Main.comMethod.TransDouble(tbx_RteGBMotor2A.Text, 3);
             Main.paraSys.RteGBMotor2AE = !cbx_RteGBMotor2AE.Checked;
-            Main.paraSys.RteGBMotor2F = Main.comMethdo.TransDouble(tbx_RteGBMotor2F.Text, 3);
+            Main.paraSys.RteGBMotor2F = Main.comMethod.TransDouble(tbx_RteGBMotor2F.Text, 3);
             Main.paraSys.RteGBMotor2FE = !cbx_RteGBMotor2FE.Checked;
-            Main.paraSys.RteGBAir2A = Main.comMethdo.TransDouble(tbx_RteGBAir2A.Text, 3);
+            Main.paraSys.RteGBAir2A = Main.comMethod.TransDouble(tbx_RteGBAir2A.Text, 3);
             Main.paraSys.RteGBAir2AE = !cbx_RteGBAir2AE.Checked;
-            Main.paraSys.RteGBAir2F = Main.comMethdo.TransDouble(tbx_RteGBAir2F.Text, 3);
+            Main.paraSys.RteGBAir2F = Main.comMethod.TransDouble(tbx_RteGBAir2F.Text, 3);
             Main.paraSys.RteGBAir2FE = !cbx_RteGBAir2FE.Checked;
         }
     }

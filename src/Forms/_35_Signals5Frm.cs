@@ -47,17 +47,17 @@ namespace 离心机模拟测试台WinForm.Forms
         /// </summary>
         private void bt_OK_Click(object sender, EventArgs e)
         {
-            Main.paraSys.RteInlet2A = Main.comMethdo.TransDouble(tbx_RteInlet2A.Text, 3);
+            Main.paraSys.RteInlet2A = Main.comMethod.TransDouble(tbx_RteInlet2A.Text, 3);
             Main.paraSys.RteInlet2AE = !cbx_RteInlet2AE.Checked;
-            Main.paraSys.RteInlet2F = Main.comMethdo.TransDouble(tbx_RteInlet2F.Text, 3);
+            Main.paraSys.RteInlet2F = Main.comMethod.TransDouble(tbx_RteInlet2F.Text, 3);
             Main.paraSys.RteInlet2FE = !cbx_RteInlet2FE.Checked;
-            Main.paraSys.RteInlet3A = Main.comMethdo.TransDouble(tbx_RteInlet3A.Text, 3);
+            Main.paraSys.RteInlet3A = Main.comMethod.TransDouble(tbx_RteInlet3A.Text, 3);
             Main.paraSys.RteInlet3AE = !cbx_RteInlet3AE.Checked;
-            Main.paraSys.RteInlet3F = Main.comMethdo.TransDouble(tbx_RteInlet3F.Text, 3);
+            Main.paraSys.RteInlet3F = Main.comMethod.TransDouble(tbx_RteInlet3F.Text, 3);
             Main.paraSys.RteInlet3FE = !cbx_RteInlet3FE.Checked;
-            Main.paraSys.RteInlet4A = Main.comMethdo.TransDouble(tbx_RteInlet4A.Text, 3);
+            Main.paraSys.RteInlet4A = Main.comMethod.TransDouble(tbx_RteInlet4A.Text, 3);
             Main.paraSys.RteInlet4AE = !cbx_RteInlet4AE.Checked;
-            Main.paraSys.RteInlet4F = Main.comMethdo.TransDouble(tbx_RteInlet4F.Text, 3);
+            Main.paraSys.RteInlet4F = Main.comMethod.TransDouble(tbx_RteInlet4F.Text, 3);
             Main.paraSys.RteInlet4FE = !cbx_RteInlet4FE.Checked;
         }
     }

@@ -52,21 +52,21 @@ namespace 离心机模拟测试台WinForm.Forms
         /// </summary>
         private void bt_OK_Click(object sender, EventArgs e)
         {
-            Main.paraSys.RvbStage1A = Main.comMethdo.TransDouble(tbx_RvbStage1A.Text, 3);
+            Main.paraSys.RvbStage1A = Main.comMethod.TransDouble(tbx_RvbStage1A.Text, 3);
             Main.paraSys.RvbStage1AE = !cbx_RvbStage1AE.Checked;
-            Main.paraSys.RvbStage1F = Main.comMethdo.TransDouble(tbx_RvbStage1F.Text, 3);
+            Main.paraSys.RvbStage1F = Main.comMethod.TransDouble(tbx_RvbStage1F.Text, 3);
             Main.paraSys.RvbStage1FE = !cbx_RvbStage1FE.Checked;
-            Main.paraSys.RvbStage2A = Main.comMethdo.TransDouble(tbx_RvbStage2A.Text, 3);
+            Main.paraSys.RvbStage2A = Main.comMethod.TransDouble(tbx_RvbStage2A.Text, 3);
             Main.paraSys.RvbStage2AE = !cbx_RvbStage2AE.Checked;
-            Main.paraSys.RvbStage2F = Main.comMethdo.TransDouble(tbx_RvbStage2F.Text, 3);
+            Main.paraSys.RvbStage2F = Main.comMethod.TransDouble(tbx_RvbStage2F.Text, 3);
             Main.paraSys.RvbStage2FE = !cbx_RvbStage2FE.Checked;
-            Main.paraSys.RvbStage3A = Main.comMethdo.TransDouble(tbx_RvbStage3A.Text, 3);
+            Main.paraSys.RvbStage3A = Main.comMethod.TransDouble(tbx_RvbStage3A.Text, 3);
             Main.paraSys.RvbStage3AE = !cbx_RvbStage3AE.Checked;
-            Main.paraSys.RvbStage3F = Main.comMethdo.TransDouble(tbx_RvbStage3F.Text, 3);
+            Main.paraSys.RvbStage3F = Main.comMethod.TransDouble(tbx_RvbStage3F.Text, 3);
             Main.paraSys.RvbStage3FE = !cbx_RvbStage3FE.Checked;
-            Main.paraSys.RvbStage4A = Main.comMethdo.TransDouble(tbx_RvbStage4A.Text, 3);
+            Main.paraSys.RvbStage4A = Main.comMethod.TransDouble(tbx_RvbStage4A.Text, 3);
             Main.paraSys.RvbStage4AE = !cbx_RvbStage4AE.Checked;
-            Main.paraSys.RvbStage4F = Main.comMethdo.TransDouble(tbx_RvbStage4F.Text, 3);
+            Main.paraSys.RvbStage4F = Main.comMethod.TransDouble(tbx_RvbStage4F.Text, 3);
             Main.paraSys.RvbStage4FE = !cbx_RvbStage4FE.Checked;
         }
     }

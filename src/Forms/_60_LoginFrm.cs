@@ -23,7 +23,7 @@ namespace 离心机模拟测试台WinForm.Forms
         {
             int[] passwords = { Main.paraSys.Level1, Main.paraSys.Level2, Main.paraSys.Level3, Main.paraSys.Level4, Main.paraSys.Level5 };
             int index = cmb_User.SelectedIndex;
-            short password = Main.comMethdo.TransInt(tbx_Password.Text);
+            short password = Main.comMethod.TransInt(tbx_Password.Text);
             if (password == passwords[index])
             {
                 Main.user._name = ((UserName)index).ToString();
