@@ -212,17 +212,17 @@ namespace 离心机模拟测试台WinForm.Classes
         public double RprDischargeL { get; set; }
         /// <summary>报警使能</summary>
         public bool RprDischargeRE { get; set; }
-        /// <summary>高速报警阈值</summary>
+        /// <summary>报警阈值</summary>
         public double RprDischargeA { get; set; }
-        /// <summary>高速报警时间(秒)</summary>
+        /// <summary>报警时间(秒)</summary>
         public int RprDischargeAT { get; set; }
-        /// <summary>高速报警使能</summary>
+        /// <summary>报警屏蔽</summary>
         public bool RprDischargeAE { get; set; }
-        /// <summary>低速报警阈值</summary>
+        /// <summary>故障阈值</summary>
         public double RprDischargeF { get; set; }
-        /// <summary>低速报警时间(秒)</summary>
+        /// <summary>故障时间(秒)</summary>
         public int RprDischargeFT { get; set; }
-        /// <summary>低速报警使能</summary>
+        /// <summary>故障屏蔽</summary>
         public bool RprDischargeFE { get; set; }
         /// <summary>排气温度报警使能</summary>
         public bool RteDischargeRE { get; set; }
@@ -239,160 +239,160 @@ namespace 离心机模拟测试台WinForm.Classes
         public bool RteInlet1RE { get; set; }
         /// <summary>进口温度2报警使能</summary>
         public bool RteInlet2RE { get; set; }
-        /// <summary>进口温度2高速报警阈值</summary>
+        /// <summary>进口温度2报警阈值</summary>
         public double RteInlet2A { get; set; }
-        /// <summary>进口温度2高速报警时间(秒)</summary>
+        /// <summary>进口温度2报警时间(秒)</summary>
         public int RteInlet2AT { get; set; }
-        /// <summary>进口温度2高速报警使能</summary>
+        /// <summary>进口温度2报警屏蔽</summary>
         public bool RteInlet2AE { get; set; }
-        /// <summary>进口温度2低速报警阈值</summary>
+        /// <summary>进口温度2故障阈值</summary>
         public double RteInlet2F { get; set; }
-        /// <summary>进口温度2低速报警时间(秒)</summary>
+        /// <summary>进口温度2故障时间(秒)</summary>
         public int RteInlet2FT { get; set; }
-        /// <summary>进口温度2低速报警使能</summary>
+        /// <summary>进口温度2故障屏蔽</summary>
         public bool RteInlet2FE { get; set; }
         /// <summary>进口温度3报警使能</summary>
         public bool RteInlet3RE { get; set; }
-        /// <summary>进口温度3高速报警阈值</summary>
+        /// <summary>进口温度3报警阈值</summary>
         public double RteInlet3A { get; set; }
-        /// <summary>进口温度3高速报警时间(秒)</summary>
+        /// <summary>进口温度3报警时间(秒)</summary>
         public int RteInlet3AT { get; set; }
-        /// <summary>进口温度3高速报警使能</summary>
+        /// <summary>进口温度3报警屏蔽</summary>
         public bool RteInlet3AE { get; set; }
-        /// <summary>进口温度3低速报警阈值</summary>
+        /// <summary>进口温度3故障阈值</summary>
         public double RteInlet3F { get; set; }
-        /// <summary>进口温度3低速报警时间(秒)</summary>
+        /// <summary>进口温度3故障时间(秒)</summary>
         public int RteInlet3FT { get; set; }
-        /// <summary>进口温度3低速报警使能</summary>
+        /// <summary>进口温度3故障屏蔽</summary>
         public bool RteInlet3FE { get; set; }
         /// <summary>进口温度4报警使能</summary>
         public bool RteInlet4RE { get; set; }
-        /// <summary>进口温度4高速报警阈值</summary>
+        /// <summary>进口温度4报警阈值</summary>
         public double RteInlet4A { get; set; }
-        /// <summary>进口温度4高速报警时间(秒)</summary>
+        /// <summary>进口温度4报警时间(秒)</summary>
         public int RteInlet4AT { get; set; }
-        /// <summary>进口温度4高速报警使能</summary>
+        /// <summary>进口温度4报警屏蔽</summary>
         public bool RteInlet4AE { get; set; }
-        /// <summary>进口温度4低速报警阈值</summary>
+        /// <summary>进口温度4故障阈值</summary>
         public double RteInlet4F { get; set; }
-        /// <summary>进口温度4低速报警时间(秒)</summary>
+        /// <summary>进口温度4故障时间(秒)</summary>
         public int RteInlet4FT { get; set; }
-        /// <summary>进口温度4低速报警使能</summary>
+        /// <summary>进口温度4故障屏蔽</summary>
         public bool RteInlet4FE { get; set; }
 
         // ==================== 齿轮箱轴承温度报警参数 ====================
 
         /// <summary>齿轮箱阶段1报警使能</summary>
         public bool RteGBStage1RE { get; set; }
-        /// <summary>齿轮箱阶段1高速报警阈值</summary>
+        /// <summary>齿轮箱阶段1报警阈值</summary>
         public double RteGBStage1A { get; set; }
-        /// <summary>齿轮箱阶段1高速报警时间(秒)</summary>
+        /// <summary>齿轮箱阶段1报警时间(秒)</summary>
         public int RteGBStage1AT { get; set; }
-        /// <summary>齿轮箱阶段1高速报警使能</summary>
+        /// <summary>齿轮箱阶段1报警屏蔽</summary>
         public bool RteGBStage1AE { get; set; }
-        /// <summary>齿轮箱阶段1低速报警阈值</summary>
+        /// <summary>齿轮箱阶段1故障阈值</summary>
         public double RteGBStage1F { get; set; }
-        /// <summary>齿轮箱阶段1低速报警时间(秒)</summary>
+        /// <summary>齿轮箱阶段1故障时间(秒)</summary>
         public int RteGBStage1FT { get; set; }
-        /// <summary>齿轮箱阶段1低速报警使能</summary>
+        /// <summary>齿轮箱阶段1故障屏蔽</summary>
         public bool RteGBStage1FE { get; set; }
         /// <summary>齿轮箱阶段2报警使能</summary>
         public bool RteGBStage2RE { get; set; }
-        /// <summary>齿轮箱阶段2高速报警阈值</summary>
+        /// <summary>齿轮箱阶段2报警阈值</summary>
         public double RteGBStage2A { get; set; }
-        /// <summary>齿轮箱阶段2高速报警时间(秒)</summary>
+        /// <summary>齿轮箱阶段2报警时间(秒)</summary>
         public int RteGBStage2AT { get; set; }
-        /// <summary>齿轮箱阶段2高速报警使能</summary>
+        /// <summary>齿轮箱阶段2报警屏蔽</summary>
         public bool RteGBStage2AE { get; set; }
-        /// <summary>齿轮箱阶段2低速报警阈值</summary>
+        /// <summary>齿轮箱阶段2故障阈值</summary>
         public double RteGBStage2F { get; set; }
-        /// <summary>齿轮箱阶段2低速报警时间(秒)</summary>
+        /// <summary>齿轮箱阶段2故障时间(秒)</summary>
         public int RteGBStage2FT { get; set; }
-        /// <summary>齿轮箱阶段2低速报警使能</summary>
+        /// <summary>齿轮箱阶段2故障屏蔽</summary>
         public bool RteGBStage2FE { get; set; }
         /// <summary>齿轮箱阶段3报警使能</summary>
         public bool RteGBStage3RE { get; set; }
-        /// <summary>齿轮箱阶段3高速报警阈值</summary>
+        /// <summary>齿轮箱阶段3报警阈值</summary>
         public double RteGBStage3A { get; set; }
-        /// <summary>齿轮箱阶段3高速报警时间(秒)</summary>
+        /// <summary>齿轮箱阶段3报警时间(秒)</summary>
         public int RteGBStage3AT { get; set; }
-        /// <summary>齿轮箱阶段3高速报警使能</summary>
+        /// <summary>齿轮箱阶段3报警屏蔽</summary>
         public bool RteGBStage3AE { get; set; }
-        /// <summary>齿轮箱阶段3低速报警阈值</summary>
+        /// <summary>齿轮箱阶段3故障阈值</summary>
         public double RteGBStage3F { get; set; }
-        /// <summary>齿轮箱阶段3低速报警时间(秒)</summary>
+        /// <summary>齿轮箱阶段3故障时间(秒)</summary>
         public int RteGBStage3FT { get; set; }
-        /// <summary>齿轮箱阶段3低速报警使能</summary>
+        /// <summary>齿轮箱阶段3故障屏蔽</summary>
         public bool RteGBStage3FE { get; set; }
         /// <summary>齿轮箱阶段4报警使能</summary>
         public bool RteGBStage4RE { get; set; }
-        /// <summary>齿轮箱阶段4高速报警阈值</summary>
+        /// <summary>齿轮箱阶段4报警阈值</summary>
         public double RteGBStage4A { get; set; }
-        /// <summary>齿轮箱阶段4高速报警时间(秒)</summary>
+        /// <summary>齿轮箱阶段4报警时间(秒)</summary>
         public int RteGBStage4AT { get; set; }
-        /// <summary>齿轮箱阶段4高速报警使能</summary>
+        /// <summary>齿轮箱阶段4报警屏蔽</summary>
         public bool RteGBStage4AE { get; set; }
-        /// <summary>齿轮箱阶段4低速报警阈值</summary>
+        /// <summary>齿轮箱阶段4故障阈值</summary>
         public double RteGBStage4F { get; set; }
-        /// <summary>齿轮箱阶段4低速报警时间(秒)</summary>
+        /// <summary>齿轮箱阶段4故障时间(秒)</summary>
         public int RteGBStage4FT { get; set; }
-        /// <summary>齿轮箱阶段4低速报警使能</summary>
+        /// <summary>齿轮箱阶段4故障屏蔽</summary>
         public bool RteGBStage4FE { get; set; }
         /// <summary>齿轮箱电机1报警使能</summary>
         public bool RteGBMotor1RE { get; set; }
-        /// <summary>齿轮箱电机1高速报警阈值</summary>
+        /// <summary>齿轮箱电机1报警阈值</summary>
         public double RteGBMotor1A { get; set; }
-        /// <summary>齿轮箱电机1高速报警时间(秒)</summary>
+        /// <summary>齿轮箱电机1报警时间(秒)</summary>
         public int RteGBMotor1AT { get; set; }
-        /// <summary>齿轮箱电机1高速报警使能</summary>
+        /// <summary>齿轮箱电机1报警屏蔽</summary>
         public bool RteGBMotor1AE { get; set; }
-        /// <summary>齿轮箱电机1低速报警阈值</summary>
+        /// <summary>齿轮箱电机1故障阈值</summary>
         public double RteGBMotor1F { get; set; }
-        /// <summary>齿轮箱电机1低速报警时间(秒)</summary>
+        /// <summary>齿轮箱电机1故障时间(秒)</summary>
         public int RteGBMotor1FT { get; set; }
-        /// <summary>齿轮箱电机1低速报警使能</summary>
+        /// <summary>齿轮箱电机1故障屏蔽</summary>
         public bool RteGBMotor1FE { get; set; }
         /// <summary>齿轮箱空气1报警使能</summary>
         public bool RteGBAir1RE { get; set; }
-        /// <summary>齿轮箱空气1高速报警阈值</summary>
+        /// <summary>齿轮箱空气1报警阈值</summary>
         public double RteGBAir1A { get; set; }
-        /// <summary>齿轮箱空气1高速报警时间(秒)</summary>
+        /// <summary>齿轮箱空气1报警时间(秒)</summary>
         public int RteGBAir1AT { get; set; }
-        /// <summary>齿轮箱空气1高速报警使能</summary>
+        /// <summary>齿轮箱空气1报警屏蔽</summary>
         public bool RteGBAir1AE { get; set; }
-        /// <summary>齿轮箱空气1低速报警阈值</summary>
+        /// <summary>齿轮箱空气1故障阈值</summary>
         public double RteGBAir1F { get; set; }
-        /// <summary>齿轮箱空气1低速报警时间(秒)</summary>
+        /// <summary>齿轮箱空气1故障时间(秒)</summary>
         public int RteGBAir1FT { get; set; }
-        /// <summary>齿轮箱空气1低速报警使能</summary>
+        /// <summary>齿轮箱空气1故障屏蔽</summary>
         public bool RteGBAir1FE { get; set; }
         /// <summary>齿轮箱电机2报警使能</summary>
         public bool RteGBMotor2RE { get; set; }
-        /// <summary>齿轮箱电机2高速报警阈值</summary>
+        /// <summary>齿轮箱电机2报警阈值</summary>
         public double RteGBMotor2A { get; set; }
-        /// <summary>齿轮箱电机2高速报警时间(秒)</summary>
+        /// <summary>齿轮箱电机2报警时间(秒)</summary>
         public int RteGBMotor2AT { get; set; }
-        /// <summary>齿轮箱电机2高速报警使能</summary>
+        /// <summary>齿轮箱电机2报警屏蔽</summary>
         public bool RteGBMotor2AE { get; set; }
-        /// <summary>齿轮箱电机2低速报警阈值</summary>
+        /// <summary>齿轮箱电机2故障阈值</summary>
         public double RteGBMotor2F { get; set; }
-        /// <summary>齿轮箱电机2低速报警时间(秒)</summary>
+        /// <summary>齿轮箱电机2故障时间(秒)</summary>
         public int RteGBMotor2FT { get; set; }
-        /// <summary>齿轮箱电机2低速报警使能</summary>
+        /// <summary>齿轮箱电机2故障屏蔽</summary>
         public bool RteGBMotor2FE { get; set; }
         /// <summary>齿轮箱空气2报警使能</summary>
         public bool RteGBAir2RE { get; set; }
-        /// <summary>齿轮箱空气2高速报警阈值</summary>
+        /// <summary>齿轮箱空气2报警阈值</summary>
         public double RteGBAir2A { get; set; }
-        /// <summary>齿轮箱空气2高速报警时间(秒)</summary>
+        /// <summary>齿轮箱空气2报警时间(秒)</summary>
         public int RteGBAir2AT { get; set; }
-        /// <summary>齿轮箱空气2高速报警使能</summary>
+        /// <summary>齿轮箱空气2报警屏蔽</summary>
         public bool RteGBAir2AE { get; set; }
-        /// <summary>齿轮箱空气2低速报警阈值</summary>
+        /// <summary>齿轮箱空气2故障阈值</summary>
         public double RteGBAir2F { get; set; }
-        /// <summary>齿轮箱空气2低速报警时间(秒)</summary>
+        /// <summary>齿轮箱空气2故障时间(秒)</summary>
         public int RteGBAir2FT { get; set; }
-        /// <summary>齿轮箱空气2低速报警使能</summary>
+        /// <summary>齿轮箱空气2故障屏蔽</summary>
         public bool RteGBAir2FE { get; set; }
 
         // ==================== 振动传感器报警参数 ====================
@@ -403,17 +403,17 @@ namespace 离心机模拟测试台WinForm.Classes
         public double RvbStage1L { get; set; }
         /// <summary>报警使能</summary>
         public bool RvbStage1RE { get; set; }
-        /// <summary>高速报警阈值</summary>
+        /// <summary>报警阈值</summary>
         public double RvbStage1A { get; set; }
-        /// <summary>高速报警时间(秒)</summary>
+        /// <summary>报警时间(秒)</summary>
         public int RvbStage1AT { get; set; }
-        /// <summary>高速报警使能</summary>
+        /// <summary>报警屏蔽</summary>
         public bool RvbStage1AE { get; set; }
-        /// <summary>低速报警阈值</summary>
+        /// <summary>故障阈值</summary>
         public double RvbStage1F { get; set; }
-        /// <summary>低速报警时间(秒)</summary>
+        /// <summary>故障时间(秒)</summary>
         public int RvbStage1FT { get; set; }
-        /// <summary>低速报警使能</summary>
+        /// <summary>故障屏蔽</summary>
         public bool RvbStage1FE { get; set; }
         /// <summary>轴监测报警阈值</summary>
         public double RvbStage1A2 { get; set; }
@@ -433,17 +433,17 @@ namespace 离心机模拟测试台WinForm.Classes
         public double RvbStage2L { get; set; }
         /// <summary>报警使能</summary>
         public bool RvbStage2RE { get; set; }
-        /// <summary>高速报警阈值</summary>
+        /// <summary>报警阈值</summary>
         public double RvbStage2A { get; set; }
-        /// <summary>高速报警时间(秒)</summary>
+        /// <summary>报警时间(秒)</summary>
         public int RvbStage2AT { get; set; }
-        /// <summary>高速报警使能</summary>
+        /// <summary>报警屏蔽</summary>
         public bool RvbStage2AE { get; set; }
-        /// <summary>低速报警阈值</summary>
+        /// <summary>故障阈值</summary>
         public double RvbStage2F { get; set; }
-        /// <summary>低速报警时间(秒)</summary>
+        /// <summary>故障时间(秒)</summary>
         public int RvbStage2FT { get; set; }
-        /// <summary>低速报警使能</summary>
+        /// <summary>故障屏蔽</summary>
         public bool RvbStage2FE { get; set; }
         /// <summary>轴监测报警阈值</summary>
         public double RvbStage2A2 { get; set; }
@@ -463,17 +463,17 @@ namespace 离心机模拟测试台WinForm.Classes
         public double RvbStage3L { get; set; }
         /// <summary>报警使能</summary>
         public bool RvbStage3RE { get; set; }
-        /// <summary>高速报警阈值</summary>
+        /// <summary>报警阈值</summary>
         public double RvbStage3A { get; set; }
-        /// <summary>高速报警时间(秒)</summary>
+        /// <summary>报警时间(秒)</summary>
         public int RvbStage3AT { get; set; }
-        /// <summary>高速报警使能</summary>
+        /// <summary>报警屏蔽</summary>
         public bool RvbStage3AE { get; set; }
-        /// <summary>低速报警阈值</summary>
+        /// <summary>故障阈值</summary>
         public double RvbStage3F { get; set; }
-        /// <summary>低速报警时间(秒)</summary>
+        /// <summary>故障时间(秒)</summary>
         public int RvbStage3FT { get; set; }
-        /// <summary>低速报警使能</summary>
+        /// <summary>故障屏蔽</summary>
         public bool RvbStage3FE { get; set; }
         /// <summary>轴监测报警阈值</summary>
         public double RvbStage3A2 { get; set; }
@@ -493,17 +493,17 @@ namespace 离心机模拟测试台WinForm.Classes
         public double RvbStage4L { get; set; }
         /// <summary>报警使能</summary>
         public bool RvbStage4RE { get; set; }
-        /// <summary>高速报警阈值</summary>
+        /// <summary>报警阈值</summary>
         public double RvbStage4A { get; set; }
-        /// <summary>高速报警时间(秒)</summary>
+        /// <summary>报警时间(秒)</summary>
         public int RvbStage4AT { get; set; }
-        /// <summary>高速报警使能</summary>
+        /// <summary>报警屏蔽</summary>
         public bool RvbStage4AE { get; set; }
-        /// <summary>低速报警阈值</summary>
+        /// <summary>故障阈值</summary>
         public double RvbStage4F { get; set; }
-        /// <summary>低速报警时间(秒)</summary>
+        /// <summary>故障时间(秒)</summary>
         public int RvbStage4FT { get; set; }
-        /// <summary>低速报警使能</summary>
+        /// <summary>故障屏蔽</summary>
         public bool RvbStage4FE { get; set; }
         /// <summary>轴监测报警阈值</summary>
         public double RvbStage4A2 { get; set; }
@@ -526,11 +526,11 @@ namespace 离心机模拟测试台WinForm.Classes
         public double RigvL { get; set; }
         /// <summary>报警使能</summary>
         public bool RigvRE { get; set; }
-        /// <summary>高速报警阈值</summary>
+        /// <summary>报警阈值</summary>
         public double RigvA { get; set; }
-        /// <summary>高速报警时间(秒)</summary>
+        /// <summary>报警时间(秒)</summary>
         public int RigvAT { get; set; }
-        /// <summary>高速报警使能</summary>
+        /// <summary>报警屏蔽</summary>
         public bool RigvAE { get; set; }
         /// <summary>BOV开度报警阈值</summary>
         public double RbovH { get; set; }
@@ -538,11 +538,11 @@ namespace 离心机模拟测试台WinForm.Classes
         public double RbovL { get; set; }
         /// <summary>报警使能</summary>
         public bool RbovRE { get; set; }
-        /// <summary>高速报警阈值</summary>
+        /// <summary>报警阈值</summary>
         public double RbovA { get; set; }
-        /// <summary>高速报警时间(秒)</summary>
+        /// <summary>报警时间(秒)</summary>
         public int RbovAT { get; set; }
-        /// <summary>高速报警使能</summary>
+        /// <summary>报警屏蔽</summary>
         public bool RbovAE { get; set; }
 
         // ==================== 油系统报警参数 ====================
@@ -553,39 +553,39 @@ namespace 离心机模拟测试台WinForm.Classes
         public double RprOilSupplyL { get; set; }
         /// <summary>报警使能</summary>
         public bool RprOilSupplyRE { get; set; }
-        /// <summary>高速报警阈值</summary>
+        /// <summary>报警阈值</summary>
         public double RprOilSupplyA { get; set; }
-        /// <summary>高速报警时间(秒)</summary>
+        /// <summary>报警时间(秒)</summary>
         public int RprOilSupplyAT { get; set; }
-        /// <summary>高速报警使能</summary>
+        /// <summary>报警屏蔽</summary>
         public bool RprOilSupplyAE { get; set; }
-        /// <summary>低速报警阈值</summary>
+        /// <summary>故障阈值</summary>
         public double RprOilSupplyF { get; set; }
-        /// <summary>低速报警时间(秒)</summary>
+        /// <summary>故障时间(秒)</summary>
         public int RprOilSupplyFT { get; set; }
-        /// <summary>低速报警使能</summary>
+        /// <summary>故障屏蔽</summary>
         public bool RprOilSupplyFE { get; set; }
         /// <summary>供油温度报警使能</summary>
         public bool RteOilSupplyRE { get; set; }
-        /// <summary>高速报警阈值</summary>
+        /// <summary>报警阈值</summary>
         public double RteOilSupplyA { get; set; }
-        /// <summary>高速报警时间(秒)</summary>
+        /// <summary>报警时间(秒)</summary>
         public int RteOilSupplyAT { get; set; }
-        /// <summary>高速报警使能</summary>
+        /// <summary>报警屏蔽</summary>
         public bool RteOilSupplyAE { get; set; }
-        /// <summary>低速报警阈值</summary>
+        /// <summary>故障阈值</summary>
         public double RteOilSupplyF { get; set; }
-        /// <summary>低速报警时间(秒)</summary>
+        /// <summary>故障时间(秒)</summary>
         public int RteOilSupplyFT { get; set; }
-        /// <summary>低速报警使能</summary>
+        /// <summary>故障屏蔽</summary>
         public bool RteOilSupplyFE { get; set; }
         /// <summary>报警使能</summary>
         public bool RteOilTankRE { get; set; }
-        /// <summary>高速报警阈值</summary>
+        /// <summary>报警阈值</summary>
         public double RteOilTankA { get; set; }
-        /// <summary>高速报警时间(秒)</summary>
+        /// <summary>报警时间(秒)</summary>
         public int RteOilTankAT { get; set; }
-        /// <summary>高速报警使能</summary>
+        /// <summary>报警屏蔽</summary>
         public bool RteOilTankAE { get; set; }
 
         // ==================== 水系统报警参数 ====================
@@ -600,11 +600,11 @@ namespace 离心机模拟测试台WinForm.Classes
         public bool RteCWR4RE { get; set; }
         /// <summary>进水温度报警使能</summary>
         public bool RteWaterInRE { get; set; }
-        /// <summary>高速报警阈值</summary>
+        /// <summary>报警阈值</summary>
         public double RteWaterInA { get; set; }
-        /// <summary>高速报警时间(秒)</summary>
+        /// <summary>报警时间(秒)</summary>
         public int RteWaterInAT { get; set; }
-        /// <summary>高速报警使能</summary>
+        /// <summary>报警屏蔽</summary>
         public bool RteWaterInAE { get; set; }
         /// <summary>水回收油报警使能</summary>
         public bool RteCWROilRE { get; set; }
@@ -632,90 +632,90 @@ namespace 离心机模拟测试台WinForm.Classes
         public double RampsL { get; set; }
         /// <summary>报警使能</summary>
         public bool RampsRE { get; set; }
-        /// <summary>高速报警阈值</summary>
+        /// <summary>报警阈值</summary>
         public double RampsA { get; set; }
-        /// <summary>高速报警时间(秒)</summary>
+        /// <summary>报警时间(秒)</summary>
         public int RampsAT { get; set; }
-        /// <summary>高速报警使能</summary>
+        /// <summary>报警屏蔽</summary>
         public bool RampsAE { get; set; }
-        /// <summary>低速报警阈值</summary>
+        /// <summary>故障阈值</summary>
         public double RampsF { get; set; }
-        /// <summary>低速报警时间(秒)</summary>
+        /// <summary>故障时间(秒)</summary>
         public int RampsFT { get; set; }
-        /// <summary>低速报警使能</summary>
+        /// <summary>故障屏蔽</summary>
         public bool RampsFE { get; set; }
 
         // ==================== 电机温度报警参数 ====================
 
         /// <summary>电机驱动端报警使能</summary>
         public bool RteMotorDERE { get; set; }
-        /// <summary>高速报警阈值</summary>
+        /// <summary>报警阈值</summary>
         public double RteMotorDEA { get; set; }
-        /// <summary>高速报警时间(秒)</summary>
+        /// <summary>报警时间(秒)</summary>
         public int RteMotorDEAT { get; set; }
-        /// <summary>高速报警使能</summary>
+        /// <summary>报警屏蔽</summary>
         public bool RteMotorDEAE { get; set; }
-        /// <summary>低速报警阈值</summary>
+        /// <summary>故障阈值</summary>
         public double RteMotorDEF { get; set; }
-        /// <summary>低速报警时间(秒)</summary>
+        /// <summary>故障时间(秒)</summary>
         public int RteMotorDEFT { get; set; }
-        /// <summary>低速报警使能</summary>
+        /// <summary>故障屏蔽</summary>
         public bool RteMotorDEFE { get; set; }
         /// <summary>电机非驱动端报警使能</summary>
         public bool RteMotorNDERE { get; set; }
-        /// <summary>高速报警阈值</summary>
+        /// <summary>报警阈值</summary>
         public double RteMotorNDEA { get; set; }
-        /// <summary>高速报警时间(秒)</summary>
+        /// <summary>报警时间(秒)</summary>
         public int RteMotorNDEAT { get; set; }
-        /// <summary>高速报警使能</summary>
+        /// <summary>报警屏蔽</summary>
         public bool RteMotorNDEAE { get; set; }
-        /// <summary>低速报警阈值</summary>
+        /// <summary>故障阈值</summary>
         public double RteMotorNDEF { get; set; }
-        /// <summary>低速报警时间(秒)</summary>
+        /// <summary>故障时间(秒)</summary>
         public int RteMotorNDEFT { get; set; }
-        /// <summary>低速报警使能</summary>
+        /// <summary>故障屏蔽</summary>
         public bool RteMotorNDEFE { get; set; }
         /// <summary>电机A相报警使能</summary>
         public bool RteMotorARE { get; set; }
-        /// <summary>高速报警阈值</summary>
+        /// <summary>报警阈值</summary>
         public double RteMotorAA { get; set; }
-        /// <summary>高速报警时间(秒)</summary>
+        /// <summary>报警时间(秒)</summary>
         public int RteMotorAAT { get; set; }
-        /// <summary>高速报警使能</summary>
+        /// <summary>报警屏蔽</summary>
         public bool RteMotorAAE { get; set; }
-        /// <summary>低速报警阈值</summary>
+        /// <summary>故障阈值</summary>
         public double RteMotorAF { get; set; }
-        /// <summary>低速报警时间(秒)</summary>
+        /// <summary>故障时间(秒)</summary>
         public int RteMotorAFT { get; set; }
-        /// <summary>低速报警使能</summary>
+        /// <summary>故障屏蔽</summary>
         public bool RteMotorAFE { get; set; }
         /// <summary>电机B相报警使能</summary>
         public bool RteMotorBRE { get; set; }
-        /// <summary>高速报警阈值</summary>
+        /// <summary>报警阈值</summary>
         public double RteMotorBA { get; set; }
-        /// <summary>高速报警时间(秒)</summary>
+        /// <summary>报警时间(秒)</summary>
         public int RteMotorBAT { get; set; }
-        /// <summary>高速报警使能</summary>
+        /// <summary>报警屏蔽</summary>
         public bool RteMotorBAE { get; set; }
-        /// <summary>低速报警阈值</summary>
+        /// <summary>故障阈值</summary>
         public double RteMotorBF { get; set; }
-        /// <summary>低速报警时间(秒)</summary>
+        /// <summary>故障时间(秒)</summary>
         public int RteMotorBFT { get; set; }
-        /// <summary>低速报警使能</summary>
+        /// <summary>故障屏蔽</summary>
         public bool RteMotorBFE { get; set; }
         /// <summary>电机C相报警使能</summary>
         public bool RteMotorCRE { get; set; }
-        /// <summary>高速报警阈值</summary>
+        /// <summary>报警阈值</summary>
         public double RteMotorCA { get; set; }
-        /// <summary>高速报警时间(秒)</summary>
+        /// <summary>报警时间(秒)</summary>
         public int RteMotorCAT { get; set; }
-        /// <summary>高速报警使能</summary>
+        /// <summary>报警屏蔽</summary>
         public bool RteMotorCAE { get; set; }
-        /// <summary>低速报警阈值</summary>
+        /// <summary>故障阈值</summary>
         public double RteMotorCF { get; set; }
-        /// <summary>低速报警时间(秒)</summary>
+        /// <summary>故障时间(秒)</summary>
         public int RteMotorCFT { get; set; }
-        /// <summary>低速报警使能</summary>
+        /// <summary>故障屏蔽</summary>
         public bool RteMotorCFE { get; set; }
 
         // ==================== 进口压力传感器报警参数 ====================
