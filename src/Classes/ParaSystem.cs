@@ -29,119 +29,119 @@ namespace 离心机模拟测试台WinForm.Classes
         /// <summary>就绪状态</summary>
         public short Aready { get; set; }
 
-        /// <summary>入口可调导叶开度</summary>
+        /// <summary>导叶控制方式(2 PID)</summary>
         public short Bigv { get; set; }
-        /// <summary>出口放气阀开度</summary>
+        /// <summary>防喘阀控制方式(2 PID)</summary>
         public short Bbov { get; set; }
         /// <summary>启动标志位</summary>
         public short Bstart { get; set; }
-        /// <summary>本地运行标志位</summary>
+        /// <summary>控制方式(2 远程DCS)</summary>
         public short Blocal { get; set; }
-        /// <summary>运行模式标志位</summary>
+        /// <summary>运行方式(3 级间压力)</summary>
         public short Bmode { get; set; }
-        /// <summary>锅炉模式标志位</summary>
+        /// <summary>油加热器(2 按温度)</summary>
         public short Boil { get; set; }
-        /// <summary>可压空间模式标志位</summary>
+        /// <summary>空间加热器(2 启用)</summary>
         public short Bspace { get; set; }
 
-        // ==================== 电机轴承温度 ====================
+        // ==================== 控制参数1 ====================
 
-        /// <summary>电机驱动端温度(摄氏度)</summary>
+        /// <summary>导叶初始开度(%)</summary>
         public double C1para1 { get; set; }
-        /// <summary>电机非驱动端温度</summary>
+        /// <summary>卸载防喘阀最小开度(%)</summary>
         public double C1para2 { get; set; }
-        /// <summary>电机A相温度</summary>
+        /// <summary>导叶开度允许偏差(%)</summary>
         public double C1para3 { get; set; }
-        /// <summary>电机B相温度</summary>
+        /// <summary>停机导叶每秒关小(%)</summary>
         public double C1para4 { get; set; }
-        /// <summary>电机C相温度</summary>
+        /// <summary>停机防喘阀每秒开大(%)</summary>
         public double C1para5 { get; set; }
-        /// <summary>电机距离</summary>
+        /// <summary>调节防喘阀导叶开度(%)</summary>
         public double C1para6 { get; set; }
 
-        // ==================== 齿轮箱参数 ====================
+        // ==================== 控制参数2 ====================
 
-        /// <summary>齿轮箱阶段1温度</summary>
+        /// <summary>系统低压力(MPa)</summary>
         public double C2para1 { get; set; }
-        /// <summary>齿轮箱阶段2温度</summary>
+        /// <summary>双机放散防喘阀开度(%)</summary>
         public double C2para2 { get; set; }
-        /// <summary>齿轮箱阶段3温度</summary>
+        /// <summary>喘振压升速率(MPa/s)</summary>
         public double C2para3 { get; set; }
-        /// <summary>齿轮箱阶段4温度</summary>
+        /// <summary>喘振检测周期(10ms)</summary>
         public double C2para4 { get; set; }
-        /// <summary>齿轮箱电机1温度</summary>
+        /// <summary>喘振计数时间(s)</summary>
         public double C2para5 { get; set; }
-        /// <summary>齿轮箱空气1温度</summary>
+        /// <summary>电机额定电流(A)</summary>
         public double C2para6 { get; set; }
 
-        // ==================== 其他传感器 ====================
+        // ==================== 控制参数3 ====================
 
         /// <summary>冷却水温</summary>
         public double C3para1 { get; set; }
         /// <summary>旋转压力</summary>
         public double C3para2 { get; set; }
-        /// <summary>电流</summary>
+        /// <summary>停辅助油泵供油压力(MPa)</summary>
         public double C3para3 { get; set; }
-        /// <summary>转速</summary>
+        /// <summary>油加热器开启温度(℃)</summary>
         public double C3para4 { get; set; }
-        /// <summary>轴向力</summary>
+        /// <summary>油加热器停止温度(℃)</summary>
         public double C3para5 { get; set; }
-        /// <summary>模式选择</summary>
+        /// <summary>空间加热器开启温度(℃)</summary>
         public double C3para6 { get; set; }
-        /// <summary>气压校正参数C</summary>
+        /// <summary>空间加热器停止温度(℃)</summary>
         public double C3para7 { get; set; }
-        /// <summary>气压校正参数F</summary>
+        /// <summary>允许启动供油温度(℃)</summary>
         public double C3para8 { get; set; }
 
-        // ==================== 软件升级相关参数 ====================
+        // ==================== 时间参数1 ====================
 
-        /// <summary>软件升级1号</summary>
+        /// <summary>供油循环时间(s)</summary>
         public short C4para1 { get; set; }
-        /// <summary>软件升级2号</summary>
+        /// <summary>电机启动时间(s)</summary>
         public short C4para2 { get; set; }
         /// <summary>软件升级3号</summary>
         public short C4para3 { get; set; }
-        /// <summary>软件升级4号</summary>
+        /// <summary>导叶调节延时(s)</summary>
         public short C4para4 { get; set; }
-        /// <summary>软件升级5号</summary>
+        /// <summary>防喘阀调节延时(s)</summary>
         public short C4para5 { get; set; }
-        /// <summary>软件升级6号</summary>
+        /// <summary>重启保护时间(min)</summary>
         public short C4para6 { get; set; }
 
-        // ==================== 系统启停参数 ====================
+        // ==================== 时间参数2 ====================
 
-        /// <summary>压缩机1-系统启动</summary>
+        /// <summary>停机卸载延时(s)</summary>
         public short C5para1 { get; set; }
-        /// <summary>压缩机2-正常停车</summary>
+        /// <summary>停机后油泵运行时间(min)</summary>
         public short C5para2 { get; set; }
-        /// <summary>压缩机3-恢复</summary>
+        /// <summary>去油雾器停止延时(s)</summary>
         public short C5para3 { get; set; }
-        /// <summary>压缩机4-紧急停车</summary>
+        /// <summary>空间加热器开启延时(s)</summary>
         public short C5para4 { get; set; }
-        /// <summary>压缩机5-IGV开</summary>
+        /// <summary>双机放散延时(s)</summary>
         public short C5para5 { get; set; }
-        /// <summary>压缩机6-IGV关</summary>
+        /// <summary>双机放散停机时间(min)</summary>
         public short C5para6 { get; set; }
         /// <summary>压缩机7-抽真空</summary>
         public short C5para7 { get; set; }
-        /// <summary>压缩机8-充加气体</summary>
+        /// <summary>冷却循环油泵运行时间(min)</summary>
         public short C5para8 { get; set; }
 
-        // ==================== 导叶控制参数 ====================
+        // ==================== 放空调节参数 ====================
 
-        /// <summary>放气压力(a系数)</summary>
+        /// <summary>放空压力上限系数</summary>
         public double Dfactor { get; set; }
-        /// <summary>使用压力</summary>
+        /// <summary>放空调节压差(MPa)</summary>
         public double Dline { get; set; }
-        /// <summary>启动压力(fast)</summary>
+        /// <summary>放空快速调节倍数</summary>
         public double Dfast { get; set; }
-        /// <summary>启动时间(slow)</summary>
+        /// <summary>放空慢速调节倍数</summary>
         public double Dslow { get; set; }
-        /// <summary>喘振压力(empty)</summary>
+        /// <summary>紧急放空开大(%)</summary>
         public double Dempty { get; set; }
         /// <summary>运行压力(unload)</summary>
         public double Dunload { get; set; }
-        /// <summary>停车压力(surge)</summary>
+        /// <summary>喘振放空开大(%)</summary>
         public double Dsurge { get; set; }
         /// <summary>比例系数</summary>
         public double Dp { get; set; }
@@ -152,17 +152,17 @@ namespace 离心机模拟测试台WinForm.Classes
         /// <summary>控制带宽</summary>
         public double Dband { get; set; }
 
-        // ==================== 放气阀控制参数 ====================
+        // ==================== 电流调节参数 ====================
 
-        /// <summary>最大放气压力</summary>
+        /// <summary>电流给定上限(A)</summary>
         public double Emax { get; set; }
-        /// <summary>最小放气压力</summary>
+        /// <summary>电流给定下限(A)</summary>
         public double Emin { get; set; }
-        /// <summary>增加阀位压力</summary>
+        /// <summary>超压电流减小(A)</summary>
         public double Eadd { get; set; }
-        /// <summary>减少阀位压力</summary>
+        /// <summary>欠压电流增加(A)</summary>
         public double Esub { get; set; }
-        /// <summary>防喘压力</summary>
+        /// <summary>恒压导叶最小开度(%)</summary>
         public double Eanti { get; set; }
         /// <summary>比例系数</summary>
         public double Ep { get; set; }
@@ -173,19 +173,19 @@ namespace 离心机模拟测试台WinForm.Classes
         /// <summary>控制带宽</summary>
         public double Eband { get; set; }
 
-        // ==================== 摄氏度/华氏度转换参数 ====================
+        // ==================== 防喘振参数 ====================
 
-        /// <summary>安全值</summary>
+        /// <summary>大气压力(MPa)</summary>
         public double Fats { get; set; }
-        /// <summary>防喘华氏度</summary>
+        /// <summary>防喘振线斜率</summary>
         public double FantiF { get; set; }
-        /// <summary>防喘摄氏度</summary>
+        /// <summary>防喘振线截距</summary>
         public double FantiC { get; set; }
-        /// <summary>喘振华氏度</summary>
+        /// <summary>喘振线斜率</summary>
         public double FsurgeF { get; set; }
-        /// <summary>喘振摄氏度</summary>
+        /// <summary>喘振线截距</summary>
         public double FsurgeC { get; set; }
-        /// <summary>曲线类型</summary>
+        /// <summary>喘振线类型(2 对数)</summary>
         public short Fcurve { get; set; }
         /// <summary>喘振温度</summary>
         public double FsurgeTemp { get; set; }
@@ -193,20 +193,20 @@ namespace 离心机模拟测试台WinForm.Classes
         public double FrealTemp { get; set; }
         /// <summary>系数</summary>
         public double Ffactor { get; set; }
-        /// <summary>比例系数</summary>
+        /// <summary>防喘振比例系数</summary>
         public double Fp { get; set; }
-        /// <summary>积分系数</summary>
+        /// <summary>防喘振积分时间(s)</summary>
         public double Fi { get; set; }
-        /// <summary>微分系数</summary>
+        /// <summary>防喘振微分时间(s)</summary>
         public double Fd { get; set; }
         /// <summary>运行模式</summary>
         public bool Fmode { get; set; }
-        /// <summary>启用控制</summary>
+        /// <summary>启用防喘振控制</summary>
         public bool Fenable { get; set; }
 
         // ==================== 排气/放气压力传感器报警参数 ====================
 
-        /// <summary>高压报警阈值(kPa)</summary>
+        /// <summary>排气压力量程(MPa)</summary>
         public double RprDischargeH { get; set; }
         /// <summary>低压报警阈值(kPa)</summary>
         public double RprDischargeL { get; set; }
@@ -626,7 +626,7 @@ namespace 离心机模拟测试台WinForm.Classes
 
         // ==================== 电流报警参数 ====================
 
-        /// <summary>电流报警阈值</summary>
+        /// <summary>电流量程(A)</summary>
         public double RampsH { get; set; }
         /// <summary>报警低阈值</summary>
         public double RampsL { get; set; }
@@ -755,7 +755,7 @@ namespace 离心机模拟测试台WinForm.Classes
         public double PigvTi { get; set; }    
         /// <summary>微分时间</summary> 
         public double PigvTd { get; set; }     
-        /// <summary>PID类型</summary>
+        /// <summary>PID偏差取反</summary>
         public bool _PigvKind { get; set; }  
         /// <summary>死区范围</summary>
         public double PigvDL { get; set; }     
@@ -772,7 +772,7 @@ namespace 离心机模拟测试台WinForm.Classes
         public double PbovTi { get; set; }     
         /// <summary>微分时间</summary>
         public double PbovTd { get; set; }     
-        /// <summary>PID类型</summary>
+        /// <summary>PID偏差取反</summary>
         public bool _PbovKind { get; set; }    
         /// <summary>死区范围</summary>
         public double PbovDL { get; set; }     
@@ -789,7 +789,7 @@ namespace 离心机模拟测试台WinForm.Classes
         /// <summary>天数</summary>
         public int Tday { get; set; }
 
-        // ==================== 实时测量值 ====================
+        // ==================== 模拟数据设定值 ====================
 
         /// <summary>排气压力</summary>
         public double SprDischarge { get; set; }
@@ -907,15 +907,15 @@ namespace 离心机模拟测试台WinForm.Classes
         /// <summary>隔离气压力4</summary>
         public double SprIsolated4 { get; set; }
 
-        /// <summary>气压设定值1</summary>
+        /// <summary>User 登陆密码</summary>
         public int Level1 { get; set; }
-        /// <summary>气压设定值2</summary>
+        /// <summary>UserAdmin 登陆密码</summary>
         public int Level2 { get; set; }
-        /// <summary>气压设定值3</summary>
+        /// <summary>Engineering 登陆密码</summary>
         public int Level3 { get; set; }
-        /// <summary>气压设定值4</summary>
+        /// <summary>Factory 登陆密码</summary>
         public int Level4 { get; set; }
-        /// <summary>气压设定值5</summary>
+        /// <summary>FactoryAdmin 登陆密码</summary>
         public int Level5 { get; set; }
 
         /// <summary>机组型号</summary>
