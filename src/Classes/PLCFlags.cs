@@ -71,7 +71,7 @@ namespace 离心机模拟测试台WinForm.Classes
         public bool _enAddAmps;//电机电流给定达到上限
         public bool _enPumpOff;//压力正常停止辅助油泵
         public bool _enDualUnload;//压缩机双卸载
-        public bool _enStopSofter;//启动柜允许启动
+        public bool _enStopSofter;//启动柜分闸停机
         public bool _enStartPump;//压缩机运行辅助油泵
         //抗喘振初始化标志位
         public bool _enRiseSurge;//出现疑似喘振
