@@ -2,6 +2,7 @@ using 离心机模拟测试台WinForm.Classes;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using 离心机模拟测试台WinForm.Forms;
 using Newtonsoft.Json;
@@ -152,6 +153,7 @@ namespace 离心机模拟测试台WinForm
         /// <param name="form"></param>
         public void Showform(Form form)
         {
+            foreach (Form old in this.splitContainer2.Panel1.Controls.OfType<Form>().ToList()) old.Dispose();
             this.splitContainer2.Panel1.Controls.Clear();
             form.TopLevel = false; form.FormBorderStyle = FormBorderStyle.None;
             form.Dock = DockStyle.Fill;//要使内嵌窗体的边框可见，直接将此行代码注释掉
@@ -167,6 +169,7 @@ namespace 离心机模拟测试台WinForm
         /// <param name="form"></param>
         public void Showform2(Form form)
         {
+            foreach (Form old in this.panel1.Controls.OfType<Form>().ToList()) old.Dispose();
             this.panel1.Controls.Clear();
             form.TopLevel = false; form.FormBorderStyle = FormBorderStyle.None;
             form.Dock = DockStyle.Fill;//要使内嵌窗体的边框可见，直接将此行代码注释掉

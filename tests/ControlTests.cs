@@ -44,10 +44,13 @@ namespace 离心机模拟测试台WinForm.Tests
                     new { Button = "bt_para3_Click", Box = "tbx_C3para8", Text = "32.5" },
                     new { Button = "bt_Para4_Click", Box = "tbx_C4para2", Text = "12" },
                     new { Button = "bt_Para5_Click", Box = "tbx_C5para2", Text = "3" } };
+                Form previous = (Form)split.Panel1.Controls[0];
                 foreach (var c in cases)
                 {
                     Sim.Call(pages, c.Button);
                     Form page = (Form)split.Panel1.Controls[0];
+                    Assert.True(previous.IsDisposed);
+                    previous = page;
                     Sim.Get<TextBox>(page, c.Box).Text = c.Text;
                     Sim.Call(page, "bt_OK_Click");
                 }
@@ -58,6 +61,7 @@ namespace 离心机模拟测试台WinForm.Tests
                 Assert.Equal(3, Main.paraSys.C5para2);
                 Sim.Call(pages, "bt_Parameters_Click");
                 Assert.IsType<_20_MainFrm>(Sim.Page<Form>(main));
+                Assert.True(pages.IsDisposed && previous.IsDisposed);
             }
         }
     }

@@ -63,6 +63,7 @@ namespace 离心机模拟测试台WinForm.Tests
                 Assert.InRange(Main.plcAnalog._teDisCharge, 95, 96);
                 Sim.Call(main, "数据三ToolStripMenuItem_Click");
                 _04_SimulateData3 page3 = Sim.Page<_04_SimulateData3>(main, "panel1");
+                Assert.True(page.IsDisposed);
                 Sim.Get<TextBox>(page3, "tbx_SteCWROil").Text = "41";
                 Sim.Call(page3, "bt_OK_Click");
                 Sim.Tick(main);

@@ -28,11 +28,14 @@ namespace 离心机模拟测试台WinForm.Tests
                 Assert.DoesNotContain(rows, a => a.StrInfo == "紧急放空按钮动作");
                 SplitContainer split = Sim.Get<SplitContainer>(page, "splitContainer1");
                 Sim.Call(page, "bt_Alarm_Click");
-                Assert.IsType<_46_AlarmFrm>(split.Panel1.Controls[0]);
+                Form alarm = Assert.IsType<_46_AlarmFrm>(split.Panel1.Controls[0]);
                 Sim.Call(page, "bt_History_Click");
-                Assert.IsType<_52_HistoryFrm>(split.Panel1.Controls[0]);
+                Form history = Assert.IsType<_52_HistoryFrm>(split.Panel1.Controls[0]);
+                Assert.True(alarm.IsDisposed);
                 Sim.Call(page, "bt_Event_Click");
                 Assert.IsType<DataGridView>(split.Panel1.Controls[0]);
+                Assert.True(history.IsDisposed);
+                Assert.False(split.Panel1.Controls[0].IsDisposed);
             }
         }
 

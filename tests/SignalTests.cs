@@ -65,11 +65,14 @@ namespace 离心机模拟测试台WinForm.Tests
                     new { Button = "bt_Signal4_Click", Page = typeof(_34_Signals4Frm), Field = "_teGBAir2" },
                     new { Button = "bt_Signal5_Click", Page = typeof(_35_Signals5Frm), Field = "_teInlet2" },
                     new { Button = "bt_Signal6_Click", Page = typeof(_36_Signals6Frm), Field = "_vbStage1" } };
+                Form previous = (Form)split.Panel1.Controls[0];
                 foreach (var c in cases)
                 {
                     Sim.Call(signals, c.Button);
                     Form page = (Form)split.Panel1.Controls[0];
                     Assert.IsType(c.Page, page);
+                    Assert.True(previous.IsDisposed);
+                    previous = page;
                     Sim.Tick(main);
                     Sim.Tick(page);
                     double value = (double)typeof(PLCAnalog).GetProperty(c.Field).GetValue(Main.plcAnalog);

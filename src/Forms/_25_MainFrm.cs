@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace 离心机模拟测试台WinForm.Forms
@@ -19,6 +20,7 @@ namespace 离心机模拟测试台WinForm.Forms
         }
         private void Showform(Form form)
         {
+            foreach (Form old in splitContainer1.Panel1.Controls.OfType<Form>().ToList()) old.Dispose();
             splitContainer1.Panel1.Controls.Clear();
             form.TopLevel = false;
             form.FormBorderStyle = FormBorderStyle.None;

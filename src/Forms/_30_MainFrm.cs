@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace 离心机模拟测试台WinForm.Forms
@@ -25,6 +26,7 @@ namespace 离心机模拟测试台WinForm.Forms
         private void Showform(Form form)
         {
             //先删除panel1中的控件
+            foreach (Form old in splitContainer1.Panel1.Controls.OfType<Form>().ToList()) old.Dispose();
             splitContainer1.Panel1.Controls.Clear();
             //设置隐藏本窗体的顶部，要不然Panel1将会把整个子窗体都显示出来，而我只需要主窗体的一部分
             form.TopLevel = false;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using 离心机模拟测试台WinForm.Classes;
 
@@ -40,6 +41,7 @@ namespace 离心机模拟测试台WinForm.Forms
         /// <param name="form"></param>
         private void Showform(Form form)
         {
+            foreach (Form old in splitContainer1.Panel1.Controls.OfType<Form>().ToList()) old.Dispose();
             splitContainer1.Panel1.Controls.Clear();
             form.TopLevel = false;
             form.FormBorderStyle = FormBorderStyle.None;
@@ -50,6 +52,7 @@ namespace 离心机模拟测试台WinForm.Forms
 
         private void bt_Event_Click(object sender, EventArgs e)
         {
+            foreach (Form old in splitContainer1.Panel1.Controls.OfType<Form>().ToList()) old.Dispose();
             splitContainer1.Panel1.Controls.Clear();
             splitContainer1.Panel1.Controls.Add(dgv);
             bt_Event.BackColor = Color.Green;
