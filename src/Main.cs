@@ -695,7 +695,7 @@ namespace 离心机模拟测试台WinForm
                     paraSys.Thour++;
                 }
 
-                if (paraSys.Thour > 24)
+                if (paraSys.Thour > 23)
                 {
                     paraSys.Thour = 0;
                     paraSys.Tday++;

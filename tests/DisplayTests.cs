@@ -31,6 +31,13 @@ namespace 离心机模拟测试台WinForm.Tests
                 Assert.Equal("77", Text(page, "lbl_amps"));
                 Assert.Equal("100", Text(page, "lbl_bov"));
                 Assert.Equal("0.7", Text(page, "lbl_ASetPress"));
+                Main.plcFlags._dqSysRunning = true;
+                Main.paraSys.Thour = 23;
+                Main.paraSys.Tminute = 59;
+                Main.paraSys.Tsecond = 59;
+                Sim.Tick(main);
+                Sim.Tick(page);
+                Assert.Equal("1天0时0分0秒", Text(page, "lbl_RunTime"));
                 Main.paraSys.RprDischargeF = 0.4;
                 Sim.Tick(main);
                 Sim.Tick(page);
